@@ -1,0 +1,365 @@
+namespace DraroDex.Formss.ECU.Bosch
+{
+    partial class frmBoschm744
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmBoschm744));
+            this.lblTitel = new DevComponents.DotNetBar.LabelX();
+            this.glassButton23 = new Glass.GlassButton();
+            this.glassButton22 = new Glass.GlassButton();
+            this.glassButton21 = new Glass.GlassButton();
+            this.glassButton16 = new Glass.GlassButton();
+            this.glassButton19 = new Glass.GlassButton();
+            this.glassButton11 = new Glass.GlassButton();
+            this.glassButton14 = new Glass.GlassButton();
+            this.glassButton15 = new Glass.GlassButton();
+            this.glassButton6 = new Glass.GlassButton();
+            this.glassButton7 = new Glass.GlassButton();
+            this.glassButton8 = new Glass.GlassButton();
+            this.glassButton9 = new Glass.GlassButton();
+            this.glassButton10 = new Glass.GlassButton();
+            this.glassButton5 = new Glass.GlassButton();
+            this.glassButton4 = new Glass.GlassButton();
+            this.glassButton3 = new Glass.GlassButton();
+            this.glassButton1 = new Glass.GlassButton();
+            this.glassButton2 = new Glass.GlassButton();
+            this.glassButton24 = new Glass.GlassButton();
+            this.SuspendLayout();
+            // 
+            // lblTitel
+            // 
+            this.lblTitel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblTitel.BackColor = System.Drawing.Color.Transparent;
+            this.lblTitel.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lblTitel.Font = new System.Drawing.Font("Tahoma", 14.25F);
+            this.lblTitel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.lblTitel.Location = new System.Drawing.Point(600, 12);
+            this.lblTitel.Name = "lblTitel";
+            this.lblTitel.Size = new System.Drawing.Size(138, 36);
+            this.lblTitel.TabIndex = 81;
+            this.lblTitel.Text = "ایسیو M7.4.4";
+            this.lblTitel.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // glassButton23
+            // 
+            this.glassButton23.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton23.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton23.Location = new System.Drawing.Point(29, 361);
+            this.glassButton23.Name = "glassButton23";
+            this.glassButton23.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton23.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton23.Size = new System.Drawing.Size(226, 53);
+            this.glassButton23.TabIndex = 80;
+            this.glassButton23.Text = " دیتاشیت آیسی مولتی";
+            this.glassButton23.Click += new System.EventHandler(this.glassButton23_Click);
+            // 
+            // glassButton22
+            // 
+            this.glassButton22.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton22.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton22.Location = new System.Drawing.Point(261, 420);
+            this.glassButton22.Name = "glassButton22";
+            this.glassButton22.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton22.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton22.Size = new System.Drawing.Size(226, 53);
+            this.glassButton22.TabIndex = 79;
+            this.glassButton22.Text = "دیتاشیت آیسی رگولاتور";
+            this.glassButton22.Click += new System.EventHandler(this.glassButton22_Click);
+            // 
+            // glassButton21
+            // 
+            this.glassButton21.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton21.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton21.Location = new System.Drawing.Point(493, 420);
+            this.glassButton21.Name = "glassButton21";
+            this.glassButton21.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton21.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton21.Size = new System.Drawing.Size(226, 53);
+            this.glassButton21.TabIndex = 78;
+            this.glassButton21.Text = "دیتاشیت آیسی ایپرام";
+            this.glassButton21.Click += new System.EventHandler(this.glassButton21_Click);
+            // 
+            // glassButton16
+            // 
+            this.glassButton16.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton16.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton16.Location = new System.Drawing.Point(493, 361);
+            this.glassButton16.Name = "glassButton16";
+            this.glassButton16.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton16.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton16.Size = new System.Drawing.Size(226, 53);
+            this.glassButton16.TabIndex = 72;
+            this.glassButton16.Text = "ناک سنسور";
+            this.glassButton16.Click += new System.EventHandler(this.glassButton16_Click);
+            // 
+            // glassButton19
+            // 
+            this.glassButton19.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton19.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton19.Location = new System.Drawing.Point(261, 125);
+            this.glassButton19.Name = "glassButton19";
+            this.glassButton19.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton19.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton19.Size = new System.Drawing.Size(226, 53);
+            this.glassButton19.TabIndex = 73;
+            this.glassButton19.Text = "رله دوبل";
+            this.glassButton19.Click += new System.EventHandler(this.glassButton19_Click);
+            // 
+            // glassButton11
+            // 
+            this.glassButton11.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton11.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton11.Location = new System.Drawing.Point(261, 361);
+            this.glassButton11.Name = "glassButton11";
+            this.glassButton11.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton11.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton11.Size = new System.Drawing.Size(226, 53);
+            this.glassButton11.TabIndex = 69;
+            this.glassButton11.Text = "دور موتور";
+            this.glassButton11.Click += new System.EventHandler(this.glassButton11_Click);
+            // 
+            // glassButton14
+            // 
+            this.glassButton14.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton14.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton14.Location = new System.Drawing.Point(29, 302);
+            this.glassButton14.Name = "glassButton14";
+            this.glassButton14.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton14.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton14.Size = new System.Drawing.Size(226, 53);
+            this.glassButton14.TabIndex = 70;
+            this.glassButton14.Text = "سنسور مپ";
+            this.glassButton14.Click += new System.EventHandler(this.glassButton14_Click);
+            // 
+            // glassButton15
+            // 
+            this.glassButton15.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton15.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton15.Location = new System.Drawing.Point(261, 302);
+            this.glassButton15.Name = "glassButton15";
+            this.glassButton15.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton15.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton15.Size = new System.Drawing.Size(226, 53);
+            this.glassButton15.TabIndex = 71;
+            this.glassButton15.Text = "دمای آب";
+            this.glassButton15.Click += new System.EventHandler(this.glassButton15_Click);
+            // 
+            // glassButton6
+            // 
+            this.glassButton6.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton6.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton6.Location = new System.Drawing.Point(493, 302);
+            this.glassButton6.Name = "glassButton6";
+            this.glassButton6.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton6.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton6.Size = new System.Drawing.Size(226, 53);
+            this.glassButton6.TabIndex = 64;
+            this.glassButton6.Text = "فن";
+            this.glassButton6.Click += new System.EventHandler(this.glassButton6_Click);
+            // 
+            // glassButton7
+            // 
+            this.glassButton7.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton7.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton7.Location = new System.Drawing.Point(29, 243);
+            this.glassButton7.Name = "glassButton7";
+            this.glassButton7.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton7.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton7.Size = new System.Drawing.Size(226, 53);
+            this.glassButton7.TabIndex = 65;
+            this.glassButton7.Text = "کویل";
+            this.glassButton7.Click += new System.EventHandler(this.glassButton7_Click);
+            // 
+            // glassButton8
+            // 
+            this.glassButton8.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton8.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton8.Location = new System.Drawing.Point(261, 243);
+            this.glassButton8.Name = "glassButton8";
+            this.glassButton8.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton8.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton8.Size = new System.Drawing.Size(226, 53);
+            this.glassButton8.TabIndex = 66;
+            this.glassButton8.Text = "انژکتور";
+            this.glassButton8.Click += new System.EventHandler(this.glassButton8_Click);
+            // 
+            // glassButton9
+            // 
+            this.glassButton9.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton9.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton9.Location = new System.Drawing.Point(493, 243);
+            this.glassButton9.Name = "glassButton9";
+            this.glassButton9.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton9.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton9.Size = new System.Drawing.Size(226, 53);
+            this.glassButton9.TabIndex = 67;
+            this.glassButton9.Text = "کانکت به دیاگ";
+            this.glassButton9.Click += new System.EventHandler(this.glassButton9_Click);
+            // 
+            // glassButton10
+            // 
+            this.glassButton10.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton10.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton10.Location = new System.Drawing.Point(29, 184);
+            this.glassButton10.Name = "glassButton10";
+            this.glassButton10.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton10.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton10.Size = new System.Drawing.Size(226, 53);
+            this.glassButton10.TabIndex = 68;
+            this.glassButton10.Text = "کیلومتر";
+            this.glassButton10.Click += new System.EventHandler(this.glassButton10_Click);
+            // 
+            // glassButton5
+            // 
+            this.glassButton5.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton5.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton5.Location = new System.Drawing.Point(261, 184);
+            this.glassButton5.Name = "glassButton5";
+            this.glassButton5.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton5.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton5.Size = new System.Drawing.Size(226, 53);
+            this.glassButton5.TabIndex = 62;
+            this.glassButton5.Text = "کنیستر";
+            this.glassButton5.Click += new System.EventHandler(this.glassButton5_Click);
+            // 
+            // glassButton4
+            // 
+            this.glassButton4.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton4.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton4.Location = new System.Drawing.Point(493, 184);
+            this.glassButton4.Name = "glassButton4";
+            this.glassButton4.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton4.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton4.Size = new System.Drawing.Size(226, 53);
+            this.glassButton4.TabIndex = 61;
+            this.glassButton4.Text = "دریچه گاز";
+            this.glassButton4.Click += new System.EventHandler(this.glassButton4_Click);
+            // 
+            // glassButton3
+            // 
+            this.glassButton3.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton3.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton3.Location = new System.Drawing.Point(29, 125);
+            this.glassButton3.Name = "glassButton3";
+            this.glassButton3.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton3.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton3.Size = new System.Drawing.Size(226, 53);
+            this.glassButton3.TabIndex = 60;
+            this.glassButton3.Text = "سنسور اکسیژن";
+            this.glassButton3.Click += new System.EventHandler(this.glassButton3_Click);
+            // 
+            // glassButton1
+            // 
+            this.glassButton1.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton1.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton1.Location = new System.Drawing.Point(493, 125);
+            this.glassButton1.Name = "glassButton1";
+            this.glassButton1.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton1.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton1.Size = new System.Drawing.Size(226, 53);
+            this.glassButton1.TabIndex = 63;
+            this.glassButton1.Text = "استپر موتور";
+            this.glassButton1.Click += new System.EventHandler(this.glassButton1_Click);
+            // 
+            // glassButton2
+            // 
+            this.glassButton2.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton2.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton2.Location = new System.Drawing.Point(29, 420);
+            this.glassButton2.Name = "glassButton2";
+            this.glassButton2.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(251)))), ((int)(((byte)(187)))), ((int)(((byte)(4)))));
+            this.glassButton2.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton2.Size = new System.Drawing.Size(226, 53);
+            this.glassButton2.TabIndex = 82;
+            this.glassButton2.Text = "دیتاشیت آیسی فلش";
+            this.glassButton2.Click += new System.EventHandler(this.glassButton2_Click);
+            // 
+            // glassButton24
+            // 
+            this.glassButton24.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton24.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton24.Location = new System.Drawing.Point(72, 540);
+            this.glassButton24.Name = "glassButton24";
+            this.glassButton24.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton24.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(44)))), ((int)(((byte)(43)))), ((int)(((byte)(55)))));
+            this.glassButton24.Size = new System.Drawing.Size(143, 40);
+            this.glassButton24.TabIndex = 160;
+            this.glassButton24.Text = "خروج";
+            this.glassButton24.Click += new System.EventHandler(this.glassButton24_Click);
+            // 
+            // frmBoschm744
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.ClientSize = new System.Drawing.Size(750, 650);
+            this.Controls.Add(this.glassButton24);
+            this.Controls.Add(this.glassButton2);
+            this.Controls.Add(this.lblTitel);
+            this.Controls.Add(this.glassButton23);
+            this.Controls.Add(this.glassButton22);
+            this.Controls.Add(this.glassButton21);
+            this.Controls.Add(this.glassButton16);
+            this.Controls.Add(this.glassButton19);
+            this.Controls.Add(this.glassButton11);
+            this.Controls.Add(this.glassButton14);
+            this.Controls.Add(this.glassButton15);
+            this.Controls.Add(this.glassButton6);
+            this.Controls.Add(this.glassButton7);
+            this.Controls.Add(this.glassButton8);
+            this.Controls.Add(this.glassButton9);
+            this.Controls.Add(this.glassButton10);
+            this.Controls.Add(this.glassButton5);
+            this.Controls.Add(this.glassButton4);
+            this.Controls.Add(this.glassButton3);
+            this.Controls.Add(this.glassButton1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "frmBoschm744";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.Text = "ایسیو M7.4.4";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.Load += new System.EventHandler(this.frmBoschm744_Load);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private DevComponents.DotNetBar.LabelX lblTitel;
+        private Glass.GlassButton glassButton23;
+        private Glass.GlassButton glassButton22;
+        private Glass.GlassButton glassButton21;
+        private Glass.GlassButton glassButton16;
+        private Glass.GlassButton glassButton19;
+        private Glass.GlassButton glassButton11;
+        private Glass.GlassButton glassButton14;
+        private Glass.GlassButton glassButton15;
+        private Glass.GlassButton glassButton6;
+        private Glass.GlassButton glassButton7;
+        private Glass.GlassButton glassButton8;
+        private Glass.GlassButton glassButton9;
+        private Glass.GlassButton glassButton10;
+        private Glass.GlassButton glassButton5;
+        private Glass.GlassButton glassButton4;
+        private Glass.GlassButton glassButton3;
+        private Glass.GlassButton glassButton1;
+        private Glass.GlassButton glassButton2;
+        private Glass.GlassButton glassButton24;
+    }
+}

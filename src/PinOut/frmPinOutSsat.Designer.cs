@@ -1,0 +1,625 @@
+namespace DraroDex.Formss.PinOut
+{
+    partial class frmPinOutSsat
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmPinOutSsat));
+            this.glassButton26 = new Glass.GlassButton();
+            this.lbbtnName = new DevComponents.DotNetBar.LabelX();
+            this.glassButton4 = new Glass.GlassButton();
+            this.glassButton5 = new Glass.GlassButton();
+            this.glassButton9 = new Glass.GlassButton();
+            this.glassButton17 = new Glass.GlassButton();
+            this.labelX11 = new DevComponents.DotNetBar.LabelX();
+            this.lb6 = new DevComponents.DotNetBar.LabelX();
+            this.labelX9 = new DevComponents.DotNetBar.LabelX();
+            this.lb5 = new DevComponents.DotNetBar.LabelX();
+            this.labelX7 = new DevComponents.DotNetBar.LabelX();
+            this.lb4 = new DevComponents.DotNetBar.LabelX();
+            this.labelX5 = new DevComponents.DotNetBar.LabelX();
+            this.lb3 = new DevComponents.DotNetBar.LabelX();
+            this.labelX3 = new DevComponents.DotNetBar.LabelX();
+            this.lb2 = new DevComponents.DotNetBar.LabelX();
+            this.labelX2 = new DevComponents.DotNetBar.LabelX();
+            this.lb1 = new DevComponents.DotNetBar.LabelX();
+            this.glassButton21 = new Glass.GlassButton();
+            this.glassButton22 = new Glass.GlassButton();
+            this.glassButton23 = new Glass.GlassButton();
+            this.glassButton24 = new Glass.GlassButton();
+            this.glassButton25 = new Glass.GlassButton();
+            this.glassButton16 = new Glass.GlassButton();
+            this.glassButton18 = new Glass.GlassButton();
+            this.glassButton20 = new Glass.GlassButton();
+            this.glassButton12 = new Glass.GlassButton();
+            this.glassButton13 = new Glass.GlassButton();
+            this.glassButton14 = new Glass.GlassButton();
+            this.glassButton15 = new Glass.GlassButton();
+            this.glassButton8 = new Glass.GlassButton();
+            this.glassButton10 = new Glass.GlassButton();
+            this.glassButton2 = new Glass.GlassButton();
+            this.glassButton1 = new Glass.GlassButton();
+            this.PcMain = new System.Windows.Forms.PictureBox();
+            this.panel1 = new System.Windows.Forms.Panel();
+            this.glassButton3 = new Glass.GlassButton();
+            ((System.ComponentModel.ISupportInitialize)(this.PcMain)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // glassButton26
+            // 
+            this.glassButton26.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton26.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton26.Location = new System.Drawing.Point(37, 509);
+            this.glassButton26.Name = "glassButton26";
+            this.glassButton26.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton26.ShineColor = System.Drawing.Color.Black;
+            this.glassButton26.Size = new System.Drawing.Size(156, 33);
+            this.glassButton26.TabIndex = 121;
+            this.glassButton26.Text = "گیج بنزین";
+            this.glassButton26.Click += new System.EventHandler(this.glassButton26_Click);
+            // 
+            // lbbtnName
+            // 
+            this.lbbtnName.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lbbtnName.Font = new System.Drawing.Font("Microsoft Sans Serif", 15.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.lbbtnName.ForeColor = System.Drawing.Color.Chartreuse;
+            this.lbbtnName.Location = new System.Drawing.Point(313, 197);
+            this.lbbtnName.Name = "lbbtnName";
+            this.lbbtnName.Size = new System.Drawing.Size(287, 33);
+            this.lbbtnName.TabIndex = 120;
+            this.lbbtnName.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // glassButton4
+            // 
+            this.glassButton4.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton4.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton4.Location = new System.Drawing.Point(204, 548);
+            this.glassButton4.Name = "glassButton4";
+            this.glassButton4.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton4.ShineColor = System.Drawing.Color.Black;
+            this.glassButton4.Size = new System.Drawing.Size(156, 33);
+            this.glassButton4.TabIndex = 118;
+            this.glassButton4.Text = "مپ ریل گاز";
+            this.glassButton4.Click += new System.EventHandler(this.glassButton4_Click);
+            // 
+            // glassButton5
+            // 
+            this.glassButton5.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton5.Location = new System.Drawing.Point(37, 548);
+            this.glassButton5.Name = "glassButton5";
+            this.glassButton5.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton5.ShineColor = System.Drawing.Color.Black;
+            this.glassButton5.Size = new System.Drawing.Size(156, 33);
+            this.glassButton5.TabIndex = 117;
+            this.glassButton5.Text = "انژکتورهای گاز";
+            this.glassButton5.Click += new System.EventHandler(this.glassButton5_Click);
+            // 
+            // glassButton9
+            // 
+            this.glassButton9.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton9.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton9.Location = new System.Drawing.Point(705, 587);
+            this.glassButton9.Name = "glassButton9";
+            this.glassButton9.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton9.ShineColor = System.Drawing.Color.Black;
+            this.glassButton9.Size = new System.Drawing.Size(156, 33);
+            this.glassButton9.TabIndex = 116;
+            this.glassButton9.Text = "کلید تبدیل سوخت";
+            this.glassButton9.Click += new System.EventHandler(this.glassButton9_Click);
+            // 
+            // glassButton17
+            // 
+            this.glassButton17.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton17.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton17.Location = new System.Drawing.Point(543, 587);
+            this.glassButton17.Name = "glassButton17";
+            this.glassButton17.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton17.ShineColor = System.Drawing.Color.Black;
+            this.glassButton17.Size = new System.Drawing.Size(156, 33);
+            this.glassButton17.TabIndex = 115;
+            this.glassButton17.Text = "بوبین های قطع کن گاز";
+            this.glassButton17.Click += new System.EventHandler(this.glassButton17_Click);
+            // 
+            // labelX11
+            // 
+            this.labelX11.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.labelX11.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX11.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.labelX11.ForeColor = System.Drawing.Color.Yellow;
+            this.labelX11.Location = new System.Drawing.Point(824, 379);
+            this.labelX11.Name = "labelX11";
+            this.labelX11.Size = new System.Drawing.Size(37, 23);
+            this.labelX11.TabIndex = 114;
+            this.labelX11.Text = "6-";
+            this.labelX11.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // lb6
+            // 
+            this.lb6.BackColor = System.Drawing.Color.DimGray;
+            this.lb6.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lb6.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.lb6.ForeColor = System.Drawing.Color.White;
+            this.lb6.Location = new System.Drawing.Point(27, 379);
+            this.lb6.Name = "lb6";
+            this.lb6.PaddingRight = 5;
+            this.lb6.Size = new System.Drawing.Size(791, 23);
+            this.lb6.TabIndex = 113;
+            this.lb6.Text = "تنظیم موتور برتر";
+            // 
+            // labelX9
+            // 
+            this.labelX9.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.labelX9.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX9.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.labelX9.ForeColor = System.Drawing.Color.Yellow;
+            this.labelX9.Location = new System.Drawing.Point(824, 350);
+            this.labelX9.Name = "labelX9";
+            this.labelX9.Size = new System.Drawing.Size(37, 23);
+            this.labelX9.TabIndex = 112;
+            this.labelX9.Text = "5-";
+            this.labelX9.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // lb5
+            // 
+            this.lb5.BackColor = System.Drawing.Color.DimGray;
+            this.lb5.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lb5.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.lb5.ForeColor = System.Drawing.Color.White;
+            this.lb5.Location = new System.Drawing.Point(27, 350);
+            this.lb5.Name = "lb5";
+            this.lb5.PaddingRight = 5;
+            this.lb5.Size = new System.Drawing.Size(791, 23);
+            this.lb5.TabIndex = 111;
+            this.lb5.Text = "تنظیم موتور برتر";
+            // 
+            // labelX7
+            // 
+            this.labelX7.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.labelX7.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX7.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.labelX7.ForeColor = System.Drawing.Color.Yellow;
+            this.labelX7.Location = new System.Drawing.Point(824, 321);
+            this.labelX7.Name = "labelX7";
+            this.labelX7.Size = new System.Drawing.Size(37, 23);
+            this.labelX7.TabIndex = 110;
+            this.labelX7.Text = "4-";
+            this.labelX7.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // lb4
+            // 
+            this.lb4.BackColor = System.Drawing.Color.DimGray;
+            this.lb4.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lb4.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.lb4.ForeColor = System.Drawing.Color.White;
+            this.lb4.Location = new System.Drawing.Point(27, 321);
+            this.lb4.Name = "lb4";
+            this.lb4.PaddingRight = 5;
+            this.lb4.Size = new System.Drawing.Size(791, 23);
+            this.lb4.TabIndex = 109;
+            this.lb4.Text = "تنظیم موتور برتر";
+            // 
+            // labelX5
+            // 
+            this.labelX5.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.labelX5.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX5.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.labelX5.ForeColor = System.Drawing.Color.Yellow;
+            this.labelX5.Location = new System.Drawing.Point(824, 292);
+            this.labelX5.Name = "labelX5";
+            this.labelX5.Size = new System.Drawing.Size(37, 23);
+            this.labelX5.TabIndex = 108;
+            this.labelX5.Text = "3-";
+            this.labelX5.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // lb3
+            // 
+            this.lb3.BackColor = System.Drawing.Color.DimGray;
+            this.lb3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lb3.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.lb3.ForeColor = System.Drawing.Color.White;
+            this.lb3.Location = new System.Drawing.Point(27, 292);
+            this.lb3.Name = "lb3";
+            this.lb3.PaddingRight = 5;
+            this.lb3.Size = new System.Drawing.Size(791, 23);
+            this.lb3.TabIndex = 107;
+            this.lb3.Text = "تنظیم موتور برتر";
+            // 
+            // labelX3
+            // 
+            this.labelX3.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.labelX3.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX3.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.labelX3.ForeColor = System.Drawing.Color.Yellow;
+            this.labelX3.Location = new System.Drawing.Point(824, 263);
+            this.labelX3.Name = "labelX3";
+            this.labelX3.Size = new System.Drawing.Size(37, 23);
+            this.labelX3.TabIndex = 106;
+            this.labelX3.Text = "2-";
+            this.labelX3.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // lb2
+            // 
+            this.lb2.BackColor = System.Drawing.Color.DimGray;
+            this.lb2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lb2.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.lb2.ForeColor = System.Drawing.Color.White;
+            this.lb2.Location = new System.Drawing.Point(27, 263);
+            this.lb2.Name = "lb2";
+            this.lb2.PaddingRight = 5;
+            this.lb2.Size = new System.Drawing.Size(791, 23);
+            this.lb2.TabIndex = 105;
+            this.lb2.Text = "تنظیم موتور برتر";
+            // 
+            // labelX2
+            // 
+            this.labelX2.BackColor = System.Drawing.Color.DarkSeaGreen;
+            this.labelX2.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.labelX2.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.labelX2.ForeColor = System.Drawing.Color.Yellow;
+            this.labelX2.Location = new System.Drawing.Point(824, 234);
+            this.labelX2.Name = "labelX2";
+            this.labelX2.Size = new System.Drawing.Size(37, 23);
+            this.labelX2.TabIndex = 104;
+            this.labelX2.Text = "1-";
+            this.labelX2.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // lb1
+            // 
+            this.lb1.BackColor = System.Drawing.Color.DimGray;
+            this.lb1.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lb1.Font = new System.Drawing.Font("Tahoma", 14.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.lb1.ForeColor = System.Drawing.Color.White;
+            this.lb1.Location = new System.Drawing.Point(27, 234);
+            this.lb1.Name = "lb1";
+            this.lb1.PaddingRight = 5;
+            this.lb1.Size = new System.Drawing.Size(791, 23);
+            this.lb1.TabIndex = 103;
+            this.lb1.Text = "تنظیم موتور برتر";
+            // 
+            // glassButton21
+            // 
+            this.glassButton21.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton21.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton21.Location = new System.Drawing.Point(37, 431);
+            this.glassButton21.Name = "glassButton21";
+            this.glassButton21.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton21.ShineColor = System.Drawing.Color.Black;
+            this.glassButton21.Size = new System.Drawing.Size(156, 33);
+            this.glassButton21.TabIndex = 102;
+            this.glassButton21.Text = "منفی ایسیو";
+            this.glassButton21.Click += new System.EventHandler(this.glassButton21_Click);
+            // 
+            // glassButton22
+            // 
+            this.glassButton22.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton22.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton22.Location = new System.Drawing.Point(204, 431);
+            this.glassButton22.Name = "glassButton22";
+            this.glassButton22.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton22.ShineColor = System.Drawing.Color.Black;
+            this.glassButton22.Size = new System.Drawing.Size(156, 33);
+            this.glassButton22.TabIndex = 101;
+            this.glassButton22.Text = "کنیستر";
+            this.glassButton22.Click += new System.EventHandler(this.glassButton22_Click);
+            // 
+            // glassButton23
+            // 
+            this.glassButton23.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton23.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton23.Location = new System.Drawing.Point(371, 431);
+            this.glassButton23.Name = "glassButton23";
+            this.glassButton23.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton23.ShineColor = System.Drawing.Color.Black;
+            this.glassButton23.Size = new System.Drawing.Size(156, 33);
+            this.glassButton23.TabIndex = 100;
+            this.glassButton23.Text = "سنسور دمای آب";
+            this.glassButton23.Click += new System.EventHandler(this.glassButton23_Click);
+            // 
+            // glassButton24
+            // 
+            this.glassButton24.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton24.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton24.Location = new System.Drawing.Point(538, 431);
+            this.glassButton24.Name = "glassButton24";
+            this.glassButton24.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton24.ShineColor = System.Drawing.Color.Black;
+            this.glassButton24.Size = new System.Drawing.Size(156, 33);
+            this.glassButton24.TabIndex = 99;
+            this.glassButton24.Text = "دریچه گاز";
+            this.glassButton24.Click += new System.EventHandler(this.glassButton24_Click);
+            // 
+            // glassButton25
+            // 
+            this.glassButton25.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton25.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton25.Location = new System.Drawing.Point(705, 431);
+            this.glassButton25.Name = "glassButton25";
+            this.glassButton25.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton25.ShineColor = System.Drawing.Color.Black;
+            this.glassButton25.Size = new System.Drawing.Size(156, 33);
+            this.glassButton25.TabIndex = 98;
+            this.glassButton25.Text = "استپر موتور";
+            this.glassButton25.Click += new System.EventHandler(this.glassButton25_Click);
+            // 
+            // glassButton16
+            // 
+            this.glassButton16.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton16.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton16.Location = new System.Drawing.Point(37, 470);
+            this.glassButton16.Name = "glassButton16";
+            this.glassButton16.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton16.ShineColor = System.Drawing.Color.Black;
+            this.glassButton16.Size = new System.Drawing.Size(156, 33);
+            this.glassButton16.TabIndex = 97;
+            this.glassButton16.Text = "سنسور مپ";
+            this.glassButton16.Click += new System.EventHandler(this.glassButton16_Click);
+            // 
+            // glassButton18
+            // 
+            this.glassButton18.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton18.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton18.Location = new System.Drawing.Point(371, 470);
+            this.glassButton18.Name = "glassButton18";
+            this.glassButton18.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton18.ShineColor = System.Drawing.Color.Black;
+            this.glassButton18.Size = new System.Drawing.Size(156, 33);
+            this.glassButton18.TabIndex = 96;
+            this.glassButton18.Text = "سنسور اکسیژن";
+            this.glassButton18.Click += new System.EventHandler(this.glassButton18_Click);
+            // 
+            // glassButton20
+            // 
+            this.glassButton20.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton20.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton20.Location = new System.Drawing.Point(705, 470);
+            this.glassButton20.Name = "glassButton20";
+            this.glassButton20.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton20.ShineColor = System.Drawing.Color.Black;
+            this.glassButton20.Size = new System.Drawing.Size(156, 33);
+            this.glassButton20.TabIndex = 94;
+            this.glassButton20.Text = "رله دوبل";
+            this.glassButton20.Click += new System.EventHandler(this.glassButton20_Click);
+            // 
+            // glassButton12
+            // 
+            this.glassButton12.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton12.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton12.Location = new System.Drawing.Point(204, 509);
+            this.glassButton12.Name = "glassButton12";
+            this.glassButton12.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton12.ShineColor = System.Drawing.Color.Black;
+            this.glassButton12.Size = new System.Drawing.Size(156, 33);
+            this.glassButton12.TabIndex = 92;
+            this.glassButton12.Text = "ناک";
+            this.glassButton12.Click += new System.EventHandler(this.glassButton12_Click);
+            // 
+            // glassButton13
+            // 
+            this.glassButton13.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton13.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton13.Location = new System.Drawing.Point(371, 509);
+            this.glassButton13.Name = "glassButton13";
+            this.glassButton13.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton13.ShineColor = System.Drawing.Color.Black;
+            this.glassButton13.Size = new System.Drawing.Size(156, 33);
+            this.glassButton13.TabIndex = 91;
+            this.glassButton13.Text = "فن";
+            this.glassButton13.Click += new System.EventHandler(this.glassButton13_Click);
+            // 
+            // glassButton14
+            // 
+            this.glassButton14.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton14.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton14.Location = new System.Drawing.Point(538, 509);
+            this.glassButton14.Name = "glassButton14";
+            this.glassButton14.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton14.ShineColor = System.Drawing.Color.Black;
+            this.glassButton14.Size = new System.Drawing.Size(156, 33);
+            this.glassButton14.TabIndex = 90;
+            this.glassButton14.Text = "سنسور دور موتور";
+            this.glassButton14.Click += new System.EventHandler(this.glassButton14_Click);
+            // 
+            // glassButton15
+            // 
+            this.glassButton15.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton15.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton15.Location = new System.Drawing.Point(705, 509);
+            this.glassButton15.Name = "glassButton15";
+            this.glassButton15.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton15.ShineColor = System.Drawing.Color.Black;
+            this.glassButton15.Size = new System.Drawing.Size(156, 33);
+            this.glassButton15.TabIndex = 89;
+            this.glassButton15.Text = "میل سوپاپ";
+            this.glassButton15.Click += new System.EventHandler(this.glassButton15_Click);
+            // 
+            // glassButton8
+            // 
+            this.glassButton8.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton8.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton8.Location = new System.Drawing.Point(538, 470);
+            this.glassButton8.Name = "glassButton8";
+            this.glassButton8.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton8.ShineColor = System.Drawing.Color.Black;
+            this.glassButton8.Size = new System.Drawing.Size(156, 33);
+            this.glassButton8.TabIndex = 86;
+            this.glassButton8.Text = "کیلومتر";
+            this.glassButton8.Click += new System.EventHandler(this.glassButton8_Click);
+            // 
+            // glassButton10
+            // 
+            this.glassButton10.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton10.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton10.Location = new System.Drawing.Point(705, 548);
+            this.glassButton10.Name = "glassButton10";
+            this.glassButton10.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton10.ShineColor = System.Drawing.Color.Black;
+            this.glassButton10.Size = new System.Drawing.Size(156, 33);
+            this.glassButton10.TabIndex = 85;
+            this.glassButton10.Text = "دیاگ";
+            this.glassButton10.Click += new System.EventHandler(this.glassButton10_Click);
+            // 
+            // glassButton2
+            // 
+            this.glassButton2.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton2.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton2.Location = new System.Drawing.Point(204, 470);
+            this.glassButton2.Name = "glassButton2";
+            this.glassButton2.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton2.ShineColor = System.Drawing.Color.Black;
+            this.glassButton2.Size = new System.Drawing.Size(156, 33);
+            this.glassButton2.TabIndex = 84;
+            this.glassButton2.Text = "انژکتور";
+            this.glassButton2.Click += new System.EventHandler(this.glassButton2_Click);
+            // 
+            // glassButton1
+            // 
+            this.glassButton1.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton1.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton1.Location = new System.Drawing.Point(543, 548);
+            this.glassButton1.Name = "glassButton1";
+            this.glassButton1.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton1.ShineColor = System.Drawing.Color.Black;
+            this.glassButton1.Size = new System.Drawing.Size(156, 33);
+            this.glassButton1.TabIndex = 83;
+            this.glassButton1.Text = "کویل";
+            this.glassButton1.Click += new System.EventHandler(this.glassButton1_Click);
+            // 
+            // PcMain
+            // 
+            this.PcMain.Anchor = System.Windows.Forms.AnchorStyles.Top;
+            this.PcMain.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
+            this.PcMain.Image = global::DraroDex.Properties.Resources.Untitled_1;
+            this.PcMain.Location = new System.Drawing.Point(12, 14);
+            this.PcMain.Name = "PcMain";
+            this.PcMain.Size = new System.Drawing.Size(860, 175);
+            this.PcMain.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
+            this.PcMain.TabIndex = 82;
+            this.PcMain.TabStop = false;
+            // 
+            // panel1
+            // 
+            this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+            this.panel1.Location = new System.Drawing.Point(12, 196);
+            this.panel1.Name = "panel1";
+            this.panel1.Size = new System.Drawing.Size(860, 217);
+            this.panel1.TabIndex = 122;
+            // 
+            // glassButton3
+            // 
+            this.glassButton3.Anchor = System.Windows.Forms.AnchorStyles.Bottom;
+            this.glassButton3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton3.Location = new System.Drawing.Point(371, 548);
+            this.glassButton3.Name = "glassButton3";
+            this.glassButton3.OuterBorderColor = System.Drawing.Color.Orange;
+            this.glassButton3.ShineColor = System.Drawing.Color.Black;
+            this.glassButton3.Size = new System.Drawing.Size(156, 33);
+            this.glassButton3.TabIndex = 123;
+            this.glassButton3.Text = "فشار گاز مخزن";
+            this.glassButton3.Click += new System.EventHandler(this.glassButton3_Click);
+            // 
+            // frmPinOutSsat
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(16, 0, 13);
+            this.ClientSize = new System.Drawing.Size(884, 661);
+            this.Controls.Add(this.glassButton3);
+            this.Controls.Add(this.glassButton26);
+            this.Controls.Add(this.lbbtnName);
+            this.Controls.Add(this.glassButton4);
+            this.Controls.Add(this.glassButton5);
+            this.Controls.Add(this.glassButton9);
+            this.Controls.Add(this.glassButton17);
+            this.Controls.Add(this.labelX11);
+            this.Controls.Add(this.lb6);
+            this.Controls.Add(this.labelX9);
+            this.Controls.Add(this.lb5);
+            this.Controls.Add(this.labelX7);
+            this.Controls.Add(this.lb4);
+            this.Controls.Add(this.labelX5);
+            this.Controls.Add(this.lb3);
+            this.Controls.Add(this.labelX3);
+            this.Controls.Add(this.lb2);
+            this.Controls.Add(this.labelX2);
+            this.Controls.Add(this.lb1);
+            this.Controls.Add(this.glassButton21);
+            this.Controls.Add(this.glassButton22);
+            this.Controls.Add(this.glassButton23);
+            this.Controls.Add(this.glassButton24);
+            this.Controls.Add(this.glassButton25);
+            this.Controls.Add(this.glassButton16);
+            this.Controls.Add(this.glassButton18);
+            this.Controls.Add(this.glassButton20);
+            this.Controls.Add(this.glassButton12);
+            this.Controls.Add(this.glassButton13);
+            this.Controls.Add(this.glassButton14);
+            this.Controls.Add(this.glassButton15);
+            this.Controls.Add(this.glassButton8);
+            this.Controls.Add(this.glassButton10);
+            this.Controls.Add(this.glassButton2);
+            this.Controls.Add(this.glassButton1);
+            this.Controls.Add(this.PcMain);
+            this.Controls.Add(this.panel1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MaximizeBox = false;
+            this.Name = "frmPinOutSsat";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "پین اوت ایسیو SSAT";
+            this.Load += new System.EventHandler(this.frmPinOutSsat_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.PcMain)).EndInit();
+            this.ResumeLayout(false);
+        }
+
+        private Glass.GlassButton glassButton26;
+        private DevComponents.DotNetBar.LabelX lbbtnName;
+        private Glass.GlassButton glassButton4;
+        private Glass.GlassButton glassButton5;
+        private Glass.GlassButton glassButton9;
+        private Glass.GlassButton glassButton17;
+        private DevComponents.DotNetBar.LabelX labelX11;
+        private DevComponents.DotNetBar.LabelX lb6;
+        private DevComponents.DotNetBar.LabelX labelX9;
+        private DevComponents.DotNetBar.LabelX lb5;
+        private DevComponents.DotNetBar.LabelX labelX7;
+        private DevComponents.DotNetBar.LabelX lb4;
+        private DevComponents.DotNetBar.LabelX labelX5;
+        private DevComponents.DotNetBar.LabelX lb3;
+        private DevComponents.DotNetBar.LabelX labelX3;
+        private DevComponents.DotNetBar.LabelX lb2;
+        private DevComponents.DotNetBar.LabelX labelX2;
+        private DevComponents.DotNetBar.LabelX lb1;
+        private Glass.GlassButton glassButton21;
+        private Glass.GlassButton glassButton22;
+        private Glass.GlassButton glassButton23;
+        private Glass.GlassButton glassButton24;
+        private Glass.GlassButton glassButton25;
+        private Glass.GlassButton glassButton16;
+        private Glass.GlassButton glassButton18;
+        private Glass.GlassButton glassButton20;
+        private Glass.GlassButton glassButton12;
+        private Glass.GlassButton glassButton13;
+        private Glass.GlassButton glassButton14;
+        private Glass.GlassButton glassButton15;
+        private Glass.GlassButton glassButton8;
+        private Glass.GlassButton glassButton10;
+        private Glass.GlassButton glassButton2;
+        private Glass.GlassButton glassButton1;
+        private System.Windows.Forms.PictureBox PcMain;
+        private System.Windows.Forms.Panel panel1;
+        private Glass.GlassButton glassButton3;
+    }
+}

@@ -1,0 +1,275 @@
+namespace DraroDex.Formss.Remap.Bocsh
+{
+    partial class frmRemapME17
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRemapME17));
+            this.glassButton13 = new Glass.GlassButton();
+            this.glassButton12 = new Glass.GlassButton();
+            this.glassButton8 = new Glass.GlassButton();
+            this.glassButton7 = new Glass.GlassButton();
+            this.glassButton5 = new Glass.GlassButton();
+            this.glassButton4 = new Glass.GlassButton();
+            this.glassButton3 = new Glass.GlassButton();
+            this.lblTitel = new DevComponents.DotNetBar.LabelX();
+            this.glassButton1 = new Glass.GlassButton();
+            this.glassButton2 = new Glass.GlassButton();
+            this.glassButton6 = new Glass.GlassButton();
+            this.glassButton9 = new Glass.GlassButton();
+            this.glassButton10 = new Glass.GlassButton();
+            this.glassButton24 = new Glass.GlassButton();
+            this.SuspendLayout();
+            // 
+            // glassButton13
+            // 
+            this.glassButton13.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton13.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton13.ForeColor = System.Drawing.Color.Yellow;
+            this.glassButton13.Location = new System.Drawing.Point(312, 264);
+            this.glassButton13.Name = "glassButton13";
+            this.glassButton13.OuterBorderColor = System.Drawing.Color.FromArgb(254, 204, 2);
+            this.glassButton13.ShineColor = System.Drawing.Color.FromArgb(23, 21, 32);
+            this.glassButton13.Size = new System.Drawing.Size(243, 49);
+            this.glassButton13.TabIndex = 268;
+            this.glassButton13.Text = "جدول پدال و دریچه گاز 4";
+            this.glassButton13.Click += new System.EventHandler(this.glassButton13_Click);
+            // 
+            // glassButton12
+            // 
+            this.glassButton12.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton12.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton12.ForeColor = System.Drawing.Color.Yellow;
+            this.glassButton12.Location = new System.Drawing.Point(63, 209);
+            this.glassButton12.Name = "glassButton12";
+            this.glassButton12.OuterBorderColor = System.Drawing.Color.FromArgb(254, 204, 2);
+            this.glassButton12.ShineColor = System.Drawing.Color.FromArgb(23, 21, 32);
+            this.glassButton12.Size = new System.Drawing.Size(243, 49);
+            this.glassButton12.TabIndex = 267;
+            this.glassButton12.Text = "جدول پدال و دریچه گاز 3";
+            this.glassButton12.Click += new System.EventHandler(this.glassButton12_Click);
+            // 
+            // glassButton8
+            // 
+            this.glassButton8.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton8.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton8.ForeColor = System.Drawing.Color.Yellow;
+            this.glassButton8.Location = new System.Drawing.Point(312, 209);
+            this.glassButton8.Name = "glassButton8";
+            this.glassButton8.OuterBorderColor = System.Drawing.Color.FromArgb(254, 204, 2);
+            this.glassButton8.ShineColor = System.Drawing.Color.FromArgb(23, 21, 32);
+            this.glassButton8.Size = new System.Drawing.Size(243, 49);
+            this.glassButton8.TabIndex = 266;
+            this.glassButton8.Text = "جدول پدال و دریچه گاز 2";
+            this.glassButton8.Click += new System.EventHandler(this.glassButton8_Click);
+            // 
+            // glassButton7
+            // 
+            this.glassButton7.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton7.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton7.ForeColor = System.Drawing.Color.Yellow;
+            this.glassButton7.Location = new System.Drawing.Point(63, 154);
+            this.glassButton7.Name = "glassButton7";
+            this.glassButton7.OuterBorderColor = System.Drawing.Color.FromArgb(254, 204, 2);
+            this.glassButton7.ShineColor = System.Drawing.Color.FromArgb(23, 21, 32);
+            this.glassButton7.Size = new System.Drawing.Size(243, 49);
+            this.glassButton7.TabIndex = 265;
+            this.glassButton7.Text = "جدول پدال و دریچه گاز 1";
+            this.glassButton7.Click += new System.EventHandler(this.glassButton7_Click);
+            // 
+            // glassButton5
+            // 
+            this.glassButton5.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton5.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton5.ForeColor = System.Drawing.Color.Yellow;
+            this.glassButton5.Location = new System.Drawing.Point(312, 154);
+            this.glassButton5.Name = "glassButton5";
+            this.glassButton5.OuterBorderColor = System.Drawing.Color.FromArgb(254, 204, 2);
+            this.glassButton5.ShineColor = System.Drawing.Color.FromArgb(23, 21, 32);
+            this.glassButton5.Size = new System.Drawing.Size(243, 49);
+            this.glassButton5.TabIndex = 263;
+            this.glassButton5.Text = "جدول اکسیژن";
+            this.glassButton5.Click += new System.EventHandler(this.glassButton5_Click);
+            // 
+            // glassButton4
+            // 
+            this.glassButton4.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton4.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton4.ForeColor = System.Drawing.Color.Yellow;
+            this.glassButton4.Location = new System.Drawing.Point(312, 319);
+            this.glassButton4.Name = "glassButton4";
+            this.glassButton4.OuterBorderColor = System.Drawing.Color.FromArgb(254, 204, 2);
+            this.glassButton4.ShineColor = System.Drawing.Color.FromArgb(23, 21, 32);
+            this.glassButton4.Size = new System.Drawing.Size(243, 49);
+            this.glassButton4.TabIndex = 262;
+            this.glassButton4.Text = "جدول جرقه 2";
+            this.glassButton4.Click += new System.EventHandler(this.glassButton4_Click);
+            // 
+            // glassButton3
+            // 
+            this.glassButton3.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton3.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton3.ForeColor = System.Drawing.Color.Yellow;
+            this.glassButton3.Location = new System.Drawing.Point(63, 264);
+            this.glassButton3.Name = "glassButton3";
+            this.glassButton3.OuterBorderColor = System.Drawing.Color.FromArgb(254, 204, 2);
+            this.glassButton3.ShineColor = System.Drawing.Color.FromArgb(23, 21, 32);
+            this.glassButton3.Size = new System.Drawing.Size(243, 49);
+            this.glassButton3.TabIndex = 261;
+            this.glassButton3.Text = "جدول جرقه 1";
+            this.glassButton3.Click += new System.EventHandler(this.glassButton3_Click);
+            // 
+            // lblTitel
+            // 
+            this.lblTitel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblTitel.BackColor = System.Drawing.Color.Transparent;
+            this.lblTitel.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lblTitel.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.lblTitel.ForeColor = System.Drawing.Color.Gold;
+            this.lblTitel.Location = new System.Drawing.Point(409, 28);
+            this.lblTitel.Name = "lblTitel";
+            this.lblTitel.Size = new System.Drawing.Size(219, 36);
+            this.lblTitel.TabIndex = 256;
+            this.lblTitel.Text = "ریمپ ایسیو ME17";
+            this.lblTitel.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // glassButton1
+            // 
+            this.glassButton1.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton1.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton1.ForeColor = System.Drawing.Color.Yellow;
+            this.glassButton1.Location = new System.Drawing.Point(312, 99);
+            this.glassButton1.Name = "glassButton1";
+            this.glassButton1.OuterBorderColor = System.Drawing.Color.FromArgb(254, 204, 2);
+            this.glassButton1.ShineColor = System.Drawing.Color.FromArgb(23, 21, 32);
+            this.glassButton1.Size = new System.Drawing.Size(243, 49);
+            this.glassButton1.TabIndex = 269;
+            this.glassButton1.Text = "تغییر دما";
+            this.glassButton1.Click += new System.EventHandler(this.glassButton1_Click);
+            // 
+            // glassButton2
+            // 
+            this.glassButton2.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton2.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton2.ForeColor = System.Drawing.Color.Yellow;
+            this.glassButton2.Location = new System.Drawing.Point(63, 99);
+            this.glassButton2.Name = "glassButton2";
+            this.glassButton2.OuterBorderColor = System.Drawing.Color.FromArgb(254, 204, 2);
+            this.glassButton2.ShineColor = System.Drawing.Color.FromArgb(23, 21, 32);
+            this.glassButton2.Size = new System.Drawing.Size(243, 49);
+            this.glassButton2.TabIndex = 270;
+            this.glassButton2.Text = "تغییر دما سمند و دنا";
+            this.glassButton2.Click += new System.EventHandler(this.glassButton2_Click);
+            // 
+            // glassButton6
+            // 
+            this.glassButton6.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton6.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton6.ForeColor = System.Drawing.Color.Yellow;
+            this.glassButton6.Location = new System.Drawing.Point(63, 319);
+            this.glassButton6.Name = "glassButton6";
+            this.glassButton6.OuterBorderColor = System.Drawing.Color.FromArgb(254, 204, 2);
+            this.glassButton6.ShineColor = System.Drawing.Color.FromArgb(23, 21, 32);
+            this.glassButton6.Size = new System.Drawing.Size(243, 49);
+            this.glassButton6.TabIndex = 273;
+            this.glassButton6.Text = "تغییر محدودیت سرعت";
+            this.glassButton6.Click += new System.EventHandler(this.glassButton6_Click);
+            // 
+            // glassButton9
+            // 
+            this.glassButton9.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton9.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton9.ForeColor = System.Drawing.Color.Yellow;
+            this.glassButton9.Location = new System.Drawing.Point(63, 374);
+            this.glassButton9.Name = "glassButton9";
+            this.glassButton9.OuterBorderColor = System.Drawing.Color.FromArgb(254, 204, 2);
+            this.glassButton9.ShineColor = System.Drawing.Color.FromArgb(23, 21, 32);
+            this.glassButton9.Size = new System.Drawing.Size(243, 49);
+            this.glassButton9.TabIndex = 272;
+            this.glassButton9.Text = "کاتاف رگباری";
+            this.glassButton9.Click += new System.EventHandler(this.glassButton9_Click);
+            // 
+            // glassButton10
+            // 
+            this.glassButton10.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton10.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton10.ForeColor = System.Drawing.Color.Yellow;
+            this.glassButton10.Location = new System.Drawing.Point(312, 374);
+            this.glassButton10.Name = "glassButton10";
+            this.glassButton10.OuterBorderColor = System.Drawing.Color.FromArgb(254, 204, 2);
+            this.glassButton10.ShineColor = System.Drawing.Color.FromArgb(23, 21, 32);
+            this.glassButton10.Size = new System.Drawing.Size(243, 49);
+            this.glassButton10.TabIndex = 271;
+            this.glassButton10.Text = "تغییر کاتاف";
+            this.glassButton10.Click += new System.EventHandler(this.glassButton10_Click);
+            // 
+            // glassButton24
+            // 
+            this.glassButton24.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton24.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton24.Location = new System.Drawing.Point(39, 489);
+            this.glassButton24.Name = "glassButton24";
+            this.glassButton24.OuterBorderColor = System.Drawing.Color.FromArgb(254, 204, 2);
+            this.glassButton24.ShineColor = System.Drawing.Color.FromArgb(44, 43, 55);
+            this.glassButton24.Size = new System.Drawing.Size(132, 31);
+            this.glassButton24.TabIndex = 274;
+            this.glassButton24.Text = "خروج";
+            this.glassButton24.Click += new System.EventHandler(this.glassButton24_Click);
+            // 
+            // frmRemapME17
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(23, 21, 32);
+            this.ClientSize = new System.Drawing.Size(650, 550);
+            this.Controls.Add(this.glassButton24);
+            this.Controls.Add(this.glassButton6);
+            this.Controls.Add(this.glassButton9);
+            this.Controls.Add(this.glassButton10);
+            this.Controls.Add(this.glassButton2);
+            this.Controls.Add(this.glassButton1);
+            this.Controls.Add(this.glassButton13);
+            this.Controls.Add(this.glassButton12);
+            this.Controls.Add(this.glassButton8);
+            this.Controls.Add(this.glassButton7);
+            this.Controls.Add(this.glassButton5);
+            this.Controls.Add(this.glassButton4);
+            this.Controls.Add(this.glassButton3);
+            this.Controls.Add(this.lblTitel);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "frmRemapME17";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.Text = "ریمپ ایسیو ME17";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.ResumeLayout(false);
+
+        }
+
+        private Glass.GlassButton glassButton13;
+        private Glass.GlassButton glassButton12;
+        private Glass.GlassButton glassButton8;
+        private Glass.GlassButton glassButton7;
+        private Glass.GlassButton glassButton5;
+        private Glass.GlassButton glassButton4;
+        private Glass.GlassButton glassButton3;
+        private DevComponents.DotNetBar.LabelX lblTitel;
+        private Glass.GlassButton glassButton1;
+        private Glass.GlassButton glassButton2;
+        private Glass.GlassButton glassButton6;
+        private Glass.GlassButton glassButton9;
+        private Glass.GlassButton glassButton10;
+        private Glass.GlassButton glassButton24;
+    }
+}

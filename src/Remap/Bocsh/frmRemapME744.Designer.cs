@@ -1,0 +1,337 @@
+namespace DraroDex.Formss.Remap.Bocsh {
+    partial class frmRemapME744 {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing) {
+            if (disposing && (components != null)) {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent() {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmRemapME744));
+            this.glassButton11 = new Glass.GlassButton();
+            this.glassButton9 = new Glass.GlassButton();
+            this.glassButton7 = new Glass.GlassButton();
+            this.glassButton6 = new Glass.GlassButton();
+            this.glassButton4 = new Glass.GlassButton();
+            this.glassButton3 = new Glass.GlassButton();
+            this.glassButton28 = new Glass.GlassButton();
+            this.lblTitel = new DevComponents.DotNetBar.LabelX();
+            this.glassButton23 = new Glass.GlassButton();
+            this.glassButton22 = new Glass.GlassButton();
+            this.glassButton21 = new Glass.GlassButton();
+            this.glassButton2 = new Glass.GlassButton();
+            this.glassButton1 = new Glass.GlassButton();
+            this.glassButton16 = new Glass.GlassButton();
+            this.glassButton5 = new Glass.GlassButton();
+            this.glassButton8 = new Glass.GlassButton();
+            this.glassButton10 = new Glass.GlassButton();
+            this.glassButton12 = new Glass.GlassButton();
+            this.glassButton24 = new Glass.GlassButton();
+            this.SuspendLayout();
+            // 
+            // glassButton11
+            // 
+            this.glassButton11.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton11.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton11.Location = new System.Drawing.Point(222, 320);
+            this.glassButton11.Name = "glassButton11";
+            this.glassButton11.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton11.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton11.Size = new System.Drawing.Size(204, 43);
+            this.glassButton11.TabIndex = 237;
+            this.glassButton11.Text = "جدول جرقه 3";
+            this.glassButton11.Click += new System.EventHandler(this.glassButton11_Click);
+            // 
+            // glassButton9
+            // 
+            this.glassButton9.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton9.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton9.Location = new System.Drawing.Point(432, 173);
+            this.glassButton9.Name = "glassButton9";
+            this.glassButton9.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton9.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton9.Size = new System.Drawing.Size(204, 43);
+            this.glassButton9.TabIndex = 236;
+            this.glassButton9.Text = "حذف اکسیژن بالا";
+            this.glassButton9.Click += new System.EventHandler(this.glassButton9_Click);
+            // 
+            // glassButton7
+            // 
+            this.glassButton7.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton7.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton7.Location = new System.Drawing.Point(222, 369);
+            this.glassButton7.Name = "glassButton7";
+            this.glassButton7.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton7.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton7.Size = new System.Drawing.Size(204, 43);
+            this.glassButton7.TabIndex = 234;
+            this.glassButton7.Text = "جدول گشتاور 2";
+            this.glassButton7.Click += new System.EventHandler(this.glassButton7_Click);
+            // 
+            // glassButton6
+            // 
+            this.glassButton6.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton6.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton6.Location = new System.Drawing.Point(432, 369);
+            this.glassButton6.Name = "glassButton6";
+            this.glassButton6.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton6.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton6.Size = new System.Drawing.Size(204, 43);
+            this.glassButton6.TabIndex = 233;
+            this.glassButton6.Text = "جدول گشتاور 1";
+            this.glassButton6.Click += new System.EventHandler(this.glassButton6_Click);
+            // 
+            // glassButton4
+            // 
+            this.glassButton4.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton4.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton4.Location = new System.Drawing.Point(432, 320);
+            this.glassButton4.Name = "glassButton4";
+            this.glassButton4.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton4.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton4.Size = new System.Drawing.Size(204, 43);
+            this.glassButton4.TabIndex = 231;
+            this.glassButton4.Text = "جدول جرقه 2";
+            this.glassButton4.Click += new System.EventHandler(this.glassButton4_Click);
+            // 
+            // glassButton3
+            // 
+            this.glassButton3.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton3.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton3.Location = new System.Drawing.Point(432, 222);
+            this.glassButton3.Name = "glassButton3";
+            this.glassButton3.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton3.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton3.Size = new System.Drawing.Size(204, 43);
+            this.glassButton3.TabIndex = 230;
+            this.glassButton3.Text = "جدول پدال 2";
+            this.glassButton3.Click += new System.EventHandler(this.glassButton3_Click);
+            // 
+            // glassButton28
+            // 
+            this.glassButton28.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton28.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton28.Location = new System.Drawing.Point(12, 124);
+            this.glassButton28.Name = "glassButton28";
+            this.glassButton28.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton28.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton28.Size = new System.Drawing.Size(204, 43);
+            this.glassButton28.TabIndex = 229;
+            this.glassButton28.Text = "تنظیم دور آرام";
+            this.glassButton28.Click += new System.EventHandler(this.glassButton28_Click);
+            // 
+            // lblTitel
+            // 
+            this.lblTitel.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.lblTitel.BackColor = System.Drawing.Color.Transparent;
+            this.lblTitel.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lblTitel.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
+            this.lblTitel.ForeColor = System.Drawing.Color.Gold;
+            this.lblTitel.Location = new System.Drawing.Point(382, 22);
+            this.lblTitel.Name = "lblTitel";
+            this.lblTitel.Size = new System.Drawing.Size(256, 36);
+            this.lblTitel.TabIndex = 228;
+            this.lblTitel.Text = "ریمپ ایسیو ME7.4.4";
+            this.lblTitel.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // glassButton23
+            // 
+            this.glassButton23.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton23.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton23.Location = new System.Drawing.Point(12, 173);
+            this.glassButton23.Name = "glassButton23";
+            this.glassButton23.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton23.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton23.Size = new System.Drawing.Size(204, 43);
+            this.glassButton23.TabIndex = 227;
+            this.glassButton23.Text = "جدول پدال 1";
+            this.glassButton23.Click += new System.EventHandler(this.glassButton23_Click);
+            // 
+            // glassButton22
+            // 
+            this.glassButton22.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton22.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton22.Location = new System.Drawing.Point(12, 271);
+            this.glassButton22.Name = "glassButton22";
+            this.glassButton22.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton22.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton22.Size = new System.Drawing.Size(204, 43);
+            this.glassButton22.TabIndex = 226;
+            this.glassButton22.Text = "جدول جرقه 1";
+            this.glassButton22.Click += new System.EventHandler(this.glassButton22_Click);
+            // 
+            // glassButton21
+            // 
+            this.glassButton21.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton21.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton21.Location = new System.Drawing.Point(222, 222);
+            this.glassButton21.Name = "glassButton21";
+            this.glassButton21.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton21.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton21.Size = new System.Drawing.Size(204, 43);
+            this.glassButton21.TabIndex = 225;
+            this.glassButton21.Text = "جدول پدال 3";
+            this.glassButton21.Click += new System.EventHandler(this.glassButton21_Click);
+            // 
+            // glassButton2
+            // 
+            this.glassButton2.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton2.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton2.Location = new System.Drawing.Point(222, 124);
+            this.glassButton2.Name = "glassButton2";
+            this.glassButton2.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton2.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton2.Size = new System.Drawing.Size(204, 43);
+            this.glassButton2.TabIndex = 221;
+            this.glassButton2.Text = "تغییر کات آف";
+            this.glassButton2.Click += new System.EventHandler(this.glassButton2_Click);
+            // 
+            // glassButton1
+            // 
+            this.glassButton1.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton1.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton1.Location = new System.Drawing.Point(432, 124);
+            this.glassButton1.Name = "glassButton1";
+            this.glassButton1.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton1.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton1.Size = new System.Drawing.Size(204, 43);
+            this.glassButton1.TabIndex = 222;
+            this.glassButton1.Text = "تغییر دما";
+            this.glassButton1.Click += new System.EventHandler(this.glassButton1_Click);
+            // 
+            // glassButton16
+            // 
+            this.glassButton16.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton16.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton16.Location = new System.Drawing.Point(222, 173);
+            this.glassButton16.Name = "glassButton16";
+            this.glassButton16.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton16.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton16.Size = new System.Drawing.Size(204, 43);
+            this.glassButton16.TabIndex = 243;
+            this.glassButton16.Text = "حذف اکسیژن پایین";
+            this.glassButton16.Click += new System.EventHandler(this.glassButton16_Click);
+            // 
+            // glassButton5
+            // 
+            this.glassButton5.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton5.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton5.Location = new System.Drawing.Point(12, 222);
+            this.glassButton5.Name = "glassButton5";
+            this.glassButton5.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton5.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton5.Size = new System.Drawing.Size(204, 43);
+            this.glassButton5.TabIndex = 244;
+            this.glassButton5.Text = "جدول پدال 4";
+            this.glassButton5.Click += new System.EventHandler(this.glassButton5_Click);
+            // 
+            // glassButton8
+            // 
+            this.glassButton8.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton8.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton8.Location = new System.Drawing.Point(432, 271);
+            this.glassButton8.Name = "glassButton8";
+            this.glassButton8.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton8.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton8.Size = new System.Drawing.Size(204, 43);
+            this.glassButton8.TabIndex = 245;
+            this.glassButton8.Text = "جدول پدال 5";
+            this.glassButton8.Click += new System.EventHandler(this.glassButton8_Click);
+            // 
+            // glassButton10
+            // 
+            this.glassButton10.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton10.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton10.Location = new System.Drawing.Point(222, 271);
+            this.glassButton10.Name = "glassButton10";
+            this.glassButton10.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton10.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton10.Size = new System.Drawing.Size(204, 43);
+            this.glassButton10.TabIndex = 246;
+            this.glassButton10.Text = "جدول پدال 6";
+            this.glassButton10.Click += new System.EventHandler(this.glassButton10_Click);
+            // 
+            // glassButton12
+            // 
+            this.glassButton12.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton12.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.glassButton12.Location = new System.Drawing.Point(12, 320);
+            this.glassButton12.Name = "glassButton12";
+            this.glassButton12.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton12.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.glassButton12.Size = new System.Drawing.Size(204, 43);
+            this.glassButton12.TabIndex = 247;
+            this.glassButton12.Text = "جدول اکسیژن";
+            this.glassButton12.Click += new System.EventHandler(this.glassButton12_Click);
+            // 
+            // glassButton24
+            // 
+            this.glassButton24.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton24.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton24.Location = new System.Drawing.Point(39, 490);
+            this.glassButton24.Name = "glassButton24";
+            this.glassButton24.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton24.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(44)))), ((int)(((byte)(43)))), ((int)(((byte)(55)))));
+            this.glassButton24.Size = new System.Drawing.Size(132, 31);
+            this.glassButton24.TabIndex = 248;
+            this.glassButton24.Text = "خروج";
+            this.glassButton24.Click += new System.EventHandler(this.glassButton24_Click);
+            // 
+            // frmRemapME744
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.ClientSize = new System.Drawing.Size(650, 550);
+            this.Controls.Add(this.glassButton24);
+            this.Controls.Add(this.glassButton12);
+            this.Controls.Add(this.glassButton10);
+            this.Controls.Add(this.glassButton8);
+            this.Controls.Add(this.glassButton5);
+            this.Controls.Add(this.glassButton16);
+            this.Controls.Add(this.glassButton11);
+            this.Controls.Add(this.glassButton9);
+            this.Controls.Add(this.glassButton7);
+            this.Controls.Add(this.glassButton6);
+            this.Controls.Add(this.glassButton4);
+            this.Controls.Add(this.glassButton3);
+            this.Controls.Add(this.glassButton28);
+            this.Controls.Add(this.lblTitel);
+            this.Controls.Add(this.glassButton23);
+            this.Controls.Add(this.glassButton22);
+            this.Controls.Add(this.glassButton21);
+            this.Controls.Add(this.glassButton2);
+            this.Controls.Add(this.glassButton1);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.Name = "frmRemapME744";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.Text = "ریمپ ایسیو ME7.4.4";
+            this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
+            this.ResumeLayout(false);
+        }
+
+        private Glass.GlassButton glassButton11;
+        private Glass.GlassButton glassButton9;
+        private Glass.GlassButton glassButton7;
+        private Glass.GlassButton glassButton6;
+        private Glass.GlassButton glassButton4;
+        private Glass.GlassButton glassButton3;
+        private Glass.GlassButton glassButton28;
+        private DevComponents.DotNetBar.LabelX lblTitel;
+        private Glass.GlassButton glassButton23;
+        private Glass.GlassButton glassButton22;
+        private Glass.GlassButton glassButton21;
+        private Glass.GlassButton glassButton2;
+        private Glass.GlassButton glassButton1;
+        private Glass.GlassButton glassButton16;
+        private Glass.GlassButton glassButton5;
+        private Glass.GlassButton glassButton8;
+        private Glass.GlassButton glassButton10;
+        private Glass.GlassButton glassButton12;
+        private Glass.GlassButton glassButton24;
+    }
+}
