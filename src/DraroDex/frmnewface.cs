@@ -1,4 +1,3 @@
-using EasyModbus;
 using FMessegeBox;
 using Newtonsoft.Json;
 using RestSharp;
@@ -10,7 +9,6 @@ using System.Net.Sockets;
 using System.ServiceModel.Channels;
 using System.Windows.Forms;
 using TINYLib;
-using DraroDex.Formss.PasswordAndUpdates;
 using DraroDex.Formss.Setting;
 using Message = System.ServiceModel.Channels.Message;
 

@@ -4,7 +4,6 @@ using System.IO;
 using System.Windows.Forms;
 using FMessegeBox;
 using Glass;
-using DraroDex.Files.Utility;
 
 namespace DraroDex.Formss.Dump
 {

@@ -2,7 +2,6 @@ using System;
 
 using System.Windows.Forms;
 using Glass;
-using PdfiumViewer;
 using DraroDex.Formss.ECU;
 using WinPlatform;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DraroDex.Formss.PDF;
-using TXT;
-using Wave;
 
 namespace DraroDex.Formss.ECU
 {

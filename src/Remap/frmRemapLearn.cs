@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Glass;
-using DevComponents.DotNetBar.Metro;
 using System.Net.Mail;
 using System.Net.Http;
 

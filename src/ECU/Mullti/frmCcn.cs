@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using WinPlatform;
-using AESFile;
 using FMessegeBox;
 using DraroDex.Formss.PDF;
 

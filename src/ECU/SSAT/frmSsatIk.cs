@@ -229,7 +229,7 @@ namespace DraroDex.Formss.ECU.SSAT
             // Only the character at index 1 of the key is checked; "M" there means this section
             // was not bought. The comparison is case-sensitive. A key shorter than two characters
             // throws ArgumentOutOfRangeException, and a null key throws NullReferenceException.
-            if (DraroDex.Helper.KeyInterneti.dataTinyKey.Substring(1, 1) == "M")
+            if (DraroDex.KeyInterneti.dataTinyKey.Substring(1, 1) == "M")
             {
                 FarsiMessegeBox.Show("شما این بخش را خریداری نکرده اید!!!", "پیام", FMessegeBoxButtons.OK, FMessegeBoxIcons.Warning);
             }
@@ -237,7 +237,7 @@ namespace DraroDex.Formss.ECU.SSAT
             {
                 // Decryption runs before the viewer is created, and the viewer is given no file
                 // name.
-                DraroDex.Helper.AESFile.DecryptFile(this.fileName, "<AES_FILE_PASSWORD>");
+                DraroDex.GlobalClass.AESFile.DecryptFile(this.fileName, "<AES_FILE_PASSWORD>");
                 DraroDex.Formss.PDF.frmpdfViewer frmpdf = new DraroDex.Formss.PDF.frmpdfViewer();
                 // ShowDialog blocks until the viewer closes, so a second button press cannot
                 // change fileName while a document is open.

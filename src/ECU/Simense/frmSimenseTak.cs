@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using FMessegeBox;
-using DraroDex.DTO;
-using DraroDex.Repo;
-using DraroDex.Class;
 using DraroDex.Formss.PDF;
 
 namespace DraroDex.Formss.ECU.Simense

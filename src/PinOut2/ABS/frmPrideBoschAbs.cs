@@ -4,7 +4,6 @@ namespace DraroDex.Formss.PinOut2.ABS
     using System.Drawing;
     using System.Windows.Forms;
     using DevComponents.DotNetBar;
-    using DevComponents.DotNetBar.Rendering;
     using FMessegeBox;
     using Glass;
 

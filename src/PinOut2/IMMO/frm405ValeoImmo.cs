@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using Glass;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.DotNetBar.Keyboard;
-using DraroDex.Classes;
 
 namespace DraroDex.Formss.PinOut2.IMMO
 {

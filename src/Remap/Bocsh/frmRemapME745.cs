@@ -3,14 +3,10 @@ using System.Windows.Forms;
 using AxWMPLib;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using EMCU_KD_PRO.Classes;
-using EMCU_KD_PRO.Forms;
-using EMCU_KD_PRO.Forms.Download_web;
 using Glass;
 using Timer = System.Windows.Forms.Timer;
-using EMCU_KD_PRO.Forms.Remap;
 using DraroDex.Formss.PDF;
-using KeyInterneti = DraroDex.Classes.KeyInterneti;
+using KeyInterneti = DraroDex.KeyInterneti;
 
 namespace DraroDex.Formss.Remap.Bocsh
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DraroDex.Formss.Main;
 
 namespace DraroDex.Formss.Remap.Sagem
 {

@@ -1,4 +1,3 @@
-using RenveDor;
 using FMessegeBox;
 using System;
 using System.Windows.Forms;

@@ -3,9 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.Editors;
-using DevComponents.Editors.DateTimeAdv;
-using DraroDex.Hardware;
 
 namespace DraroDex.Formss.PinOut2.MOTOR.Pride
 

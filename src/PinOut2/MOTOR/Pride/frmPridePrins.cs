@@ -3,10 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevComponents.DotNetBar;
 using DevComponents.DotNetBar.Controls;
-using DevComponents.Editors;
-using DevComponents.Editors.DateTimeAdv;
 using Glass;
-using DraroDex.Hardware;
 
 namespace DraroDex.Formss.PinOut2.MOTOR.Pride
 

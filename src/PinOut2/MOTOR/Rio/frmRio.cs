@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
-using DraroDex._Classes;
-using FMessegeBox;using DraroDex.Managers;
+using FMessegeBox;
 using DevComponents.DotNetBar;
 
 namespace DraroDex.Formss.PinOut2.MOTOR.Rio

@@ -24,7 +24,7 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Samanad
         /// Closing a form opened with ShowDialog hides it rather than disposing it, so ShowDialog
         /// can be called on it again.
         /// </summary>
-        PinoutViewer.frmpinoutViewer ff = new PinoutViewer.frmpinoutViewer();
+        frmpinoutViewer ff = new frmpinoutViewer();
         /// <summary>
         /// Licence gate for the viewer. It is always called after the handler has set buttonname
         /// and matnNaghshe, so those two values change even when the check refuses. After a refusal

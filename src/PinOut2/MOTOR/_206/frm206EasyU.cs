@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using DraroDex.Formss.PinOut2.MOTOR._206;
-using sdfdfs;
 
 namespace DraroDex.Formss.PinOut2.MOTOR._206
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using DevComponents.DotNetBar.Metro;
 
 namespace DraroDex.Formss.PinOut2.MOTOR._206
 {

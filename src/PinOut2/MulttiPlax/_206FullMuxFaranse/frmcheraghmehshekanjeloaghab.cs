@@ -1,7 +1,6 @@
 using Glass;
 using System;
 using System.Windows.Forms;
-using DraroDex.Classes;
 using DraroDex.Properties;
 
 namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse

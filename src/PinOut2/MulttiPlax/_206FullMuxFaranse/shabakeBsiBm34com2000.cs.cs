@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using Tulpep.NotificationWindow;
 
 namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 {

@@ -1,0 +1,122 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DraroDex.Formss.PDF;
+using DraroDex.GlobalClass;
+using DraroDex.Formss.PinOut2;
+using DraroDex.Formss.PinOut2.MOTOR._206;
+using Xunit;
+
+namespace DraroDex.Tests
+{
+    public class SharedPiecesTests
+    {
+        [Fact]
+        public void CheckTiny_WithTheKeyStandIn_ReturnsNull()
+        {
+            Assert.Null(SecurityClass.CheckTiny());
+        }
+
+        [Fact]
+        public void EveryScreen_IsCreatedAndShown()
+        {
+            KeyInterneti.dataTinyKey = "FMLBYP";
+            var screens = typeof(KeyInterneti).Assembly.GetTypes()
+                .Where(t => typeof(Form).IsAssignableFrom(t) && !t.IsAbstract && t.GetConstructor(Type.EmptyTypes) != null)
+                .ToList();
+            var failed = new System.Collections.Generic.List<string>();
+            using (new TestFolder())
+            {
+                foreach (var type in screens)
+                {
+                    try
+                    {
+                        var form = (Form)Activator.CreateInstance(type);
+                        Dialogs.Run(() => { form.Show(); Application.DoEvents(); });
+                        form.Close();
+                        form.Dispose();
+                    }
+                    catch (Exception e)
+                    {
+                        failed.Add(type.FullName + ": " + e.GetBaseException().Message);
+                    }
+                }
+            }
+            Assert.NotEmpty(screens);
+            Assert.Empty(failed);
+        }
+
+        [Fact]
+        public void PinOutScreen_ShowsEachButtonsTextAndTitle_InTheViewer()
+        {
+            KeyInterneti.dataTinyKey = "FMLBYP";
+            var form = new frm206BoschMe17();
+            form.Show();
+            var shown = Dialogs.Run(() => { Dialogs.Click(form, "glassButton14"); Dialogs.Click(form, "glassButton2"); },
+                f => Dialogs.Find(f, "txtMatn").Text);
+            form.Close();
+            Assert.Equal(2, shown.Count);
+            Assert.All(shown, o => Assert.IsType<frmpinoutViewer>(o.Form));
+            Assert.NotEqual(shown[0].Caption, shown[1].Caption);
+            Assert.NotEqual(shown[0].Detail, shown[1].Detail);
+            Assert.Equal(KeyInterneti.buttonname, shown[1].Caption);
+            Assert.Equal(KeyInterneti.matnNaghshe, shown[1].Detail);
+        }
+
+        [Fact]
+        public void PinOutScreen_RefusesWithoutItsPurchaseLetter()
+        {
+            KeyInterneti.dataTinyKey = "XMLBYP";
+            var form = new frm206BoschMe17();
+            form.Show();
+            var shown = Dialogs.Run(() => Dialogs.Click(form, "glassButton14"));
+            form.Close();
+            Assert.Single(shown);
+            Assert.IsNotType<frmpinoutViewer>(shown[0].Form);
+            Assert.Contains("خریداری", shown[0].Message);
+        }
+
+        [Fact]
+        public void PdfViewer_ShowsThePagesOfTempBin()
+        {
+            using (var folder = new TestFolder())
+            {
+                folder.Write(@"Application\temp.bin", TestFolder.Pdf(3));
+                var viewer = new frmpdfViewer();
+                var messages = Dialogs.Run(() => viewer.Show());
+                Assert.Empty(messages);
+                var pages = Dialogs.Find(viewer, "panelPages").Controls.OfType<PictureBox>().ToList();
+                Assert.Equal(3, pages.Count);
+                Assert.All(pages, p => Assert.Equal(300, p.Image.Width));
+                viewer.Close();
+            }
+        }
+
+        [Fact]
+        public void PdfViewer_ReportsAMissingOrBrokenFile()
+        {
+            using (var folder = new TestFolder())
+            {
+                var missing = Dialogs.Run(() => new frmpdfViewer().ShowDialog());
+                folder.Write(@"Application\temp.bin", "no pdf");
+                var broken = Dialogs.Run(() => new frmpdfViewer().ShowDialog());
+                Assert.Contains("پیدا نشد", missing.Single(o => o.Message != null).Message);
+                Assert.Contains("PDF نیست", broken.Single(o => o.Message != null).Message);
+            }
+        }
+
+        [Fact]
+        public void DecryptFile_LeavesNoTempBin()
+        {
+            using (var folder = new TestFolder())
+            {
+                string temp = folder.Write(@"Application\temp.bin", TestFolder.Pdf(1));
+                folder.Write(@"Remap\Valeo\J35\pd1.tb", "encrypted");
+                AESFile.DecryptFile(@"Remap\Valeo\J35\pd1.tb", "");
+                Assert.False(File.Exists(temp));
+            }
+        }
+    }
+}
