@@ -218,7 +218,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             // Each line becomes one list item, in file order. If the file is missing, this throws
             // with no handler here.
-            using (StreamReader sr = new StreamReader("Dump\\Maw\\0000.dm"))
+            using (StreamReader sr = new StreamReader("Dump\\Maw\\0000.dm".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 String line;
                 while ((line = sr.ReadLine()) != null)

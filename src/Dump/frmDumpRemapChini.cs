@@ -92,7 +92,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Ario";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -109,7 +109,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Arizo";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -121,7 +121,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Baic";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -133,7 +133,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Bestern";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -145,7 +145,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Brliance";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -157,7 +157,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Capra";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -169,7 +169,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Changan";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -181,7 +181,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\H30 Cross";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -193,7 +193,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Haima";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -205,7 +205,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\JAC";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -217,7 +217,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Geely";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -229,7 +229,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Lifan";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -241,7 +241,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\MVM";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -253,7 +253,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Rich";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -265,7 +265,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Sabrina";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -277,7 +277,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Tiggo";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -289,7 +289,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Volex";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {
@@ -301,7 +301,7 @@ namespace DraroDex.Formss.Dump
         {
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Wingle";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             string[] array = files;
             foreach (string path in array)
             {

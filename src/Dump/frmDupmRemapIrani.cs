@@ -92,7 +92,7 @@ namespace DraroDex.Formss.Dump
             // if the folder is missing. Only bare file names are listed, so dirfile supplies the
             // folder when saving.
             dirfile = "Dump\\newpack\\R\\206";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }
@@ -103,7 +103,7 @@ namespace DraroDex.Formss.Dump
 
 
             dirfile = "Dump\\newpack\\R\\207";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }
@@ -119,7 +119,7 @@ namespace DraroDex.Formss.Dump
 
 
             dirfile = "Dump\\newpack\\R\\405";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }
@@ -130,7 +130,7 @@ namespace DraroDex.Formss.Dump
 
 
             dirfile = "Dump\\newpack\\R\\Dena";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }
@@ -141,7 +141,7 @@ namespace DraroDex.Formss.Dump
 
 
             dirfile = "Dump\\newpack\\R\\Zamiyad";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }
@@ -152,7 +152,7 @@ namespace DraroDex.Formss.Dump
 
 
             dirfile = "Dump\\newpack\\R\\Pars";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }
@@ -163,7 +163,7 @@ namespace DraroDex.Formss.Dump
 
 
             dirfile = "Dump\\newpack\\R\\Peykan";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }
@@ -174,7 +174,7 @@ namespace DraroDex.Formss.Dump
 
 
             dirfile = "Dump\\newpack\\R\\Pride";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }
@@ -185,7 +185,7 @@ namespace DraroDex.Formss.Dump
 
 
             dirfile = "Dump\\newpack\\R\\Runna";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }
@@ -196,7 +196,7 @@ namespace DraroDex.Formss.Dump
 
 
             dirfile = "Dump\\newpack\\R\\Saina";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }
@@ -207,7 +207,7 @@ namespace DraroDex.Formss.Dump
 
 
             dirfile = "Dump\\newpack\\R\\Tiba";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }
@@ -218,7 +218,7 @@ namespace DraroDex.Formss.Dump
 
 
             dirfile = "Dump\\newpack\\R\\Samand";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }
@@ -229,7 +229,7 @@ namespace DraroDex.Formss.Dump
 
 
             dirfile = "Dump\\newpack\\R\\Rio";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }
@@ -240,7 +240,7 @@ namespace DraroDex.Formss.Dump
 
 
             dirfile = "Dump\\newpack\\R\\Xantia";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }
@@ -252,7 +252,7 @@ namespace DraroDex.Formss.Dump
 
 
             dirfile = "Dump\\newpack\\R\\L90";
-            files = Directory.GetFiles(dirfile);
+            files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
             foreach (var aa in files)
                 listBox1.Items.Add(Path.GetFileName(aa));
         }

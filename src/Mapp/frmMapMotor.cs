@@ -82,7 +82,7 @@ namespace DraroDex.Formss.Mapp
             // directory. If 0000.tb is missing, the StreamReader constructor throws out of this
             // handler. The catalogue is read as plain text, unlike the numbered files, which go
             // through AESFile.
-            using (var reader = new StreamReader("Map\\IranKhodro\\Dena\\0000.tb"))
+            using (var reader = new StreamReader("Map\\IranKhodro\\Dena\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 // Every line becomes one entry, blank ones included, so a blank line still uses up
                 // a file number. StreamReader decodes as UTF-8 unless a byte order mark names
@@ -99,7 +99,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 6;
             listBox1.Items.Clear();
-            using (var reader = new StreamReader("Map\\IranKhodro\\Roa\\0000.tb"))
+            using (var reader = new StreamReader("Map\\IranKhodro\\Roa\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null) listBox1.Items.Add(line);
@@ -113,7 +113,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 9;
             listBox1.Items.Clear();
-            using (var reader = new StreamReader("Map\\IranKhodro\\Runna\\0000.tb"))
+            using (var reader = new StreamReader("Map\\IranKhodro\\Runna\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null) listBox1.Items.Add(line);
@@ -127,7 +127,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 7;
             listBox1.Items.Clear();
-            using (var reader = new StreamReader("Map\\IranKhodro\\Samand\\0000.tb"))
+            using (var reader = new StreamReader("Map\\IranKhodro\\Samand\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null) listBox1.Items.Add(line);
@@ -141,7 +141,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 4;
             listBox1.Items.Clear();
-            using (var reader = new StreamReader("Map\\IranKhodro\\405\\0000.tb"))
+            using (var reader = new StreamReader("Map\\IranKhodro\\405\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null) listBox1.Items.Add(line);
@@ -155,7 +155,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 1;
             listBox1.Items.Clear();
-            using (var reader = new StreamReader("Map\\IranKhodro\\206\\0000.tb"))
+            using (var reader = new StreamReader("Map\\IranKhodro\\206\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null) listBox1.Items.Add(line);
@@ -169,7 +169,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 2;
             listBox1.Items.Clear();
-            using (var reader = new StreamReader("Map\\IranKhodro\\207\\0000.tb"))
+            using (var reader = new StreamReader("Map\\IranKhodro\\207\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null) listBox1.Items.Add(line);
@@ -183,7 +183,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 5;
             listBox1.Items.Clear();
-            using (var reader = new StreamReader("Map\\IranKhodro\\Pars\\0000.tb"))
+            using (var reader = new StreamReader("Map\\IranKhodro\\Pars\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null) listBox1.Items.Add(line);
@@ -230,7 +230,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 13;
             listBox1.Items.Clear();
-            using (var reader = new StreamReader("Map\\Saipa\\Rio\\0000.tb"))
+            using (var reader = new StreamReader("Map\\Saipa\\Rio\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null) listBox1.Items.Add(line);
@@ -245,7 +245,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 14;
             listBox1.Items.Clear();
-            using (var reader = new StreamReader("Map\\Saipa\\Xantia\\0000.tb"))
+            using (var reader = new StreamReader("Map\\Saipa\\Xantia\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null) listBox1.Items.Add(line);
@@ -259,7 +259,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 16;
             listBox1.Items.Clear();
-            using (var reader = new StreamReader("Map\\Saipa\\L90\\0000.tb"))
+            using (var reader = new StreamReader("Map\\Saipa\\L90\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null) listBox1.Items.Add(line);
@@ -274,7 +274,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 17;
             listBox1.Items.Clear();
-            using (var reader = new StreamReader("Map\\Zamiad\\Nissan\\0000.tb"))
+            using (var reader = new StreamReader("Map\\Zamiad\\Nissan\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null) listBox1.Items.Add(line);
@@ -813,7 +813,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 10;
             listBox1.Items.Clear();
-            using (var reader = new StreamReader("Map\\IranKhodro\\Arisun\\0000.tb"))
+            using (var reader = new StreamReader("Map\\IranKhodro\\Arisun\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null) listBox1.Items.Add(line);
@@ -827,7 +827,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 8;
             listBox1.Items.Clear();
-            using (var reader = new StreamReader("Map\\Saipa\\Pride\\0000.tb"))
+            using (var reader = new StreamReader("Map\\Saipa\\Pride\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null) listBox1.Items.Add(line);
@@ -848,7 +848,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 18;
             listBox1.Items.Clear();
-            using (var reader = new StreamReader("Map\\Saipa\\Tiba\\0000.tb"))
+            using (var reader = new StreamReader("Map\\Saipa\\Tiba\\0000.tb".Replace('\\', Path.DirectorySeparatorChar)))
             {
                 string line;
                 while ((line = reader.ReadLine()) != null) listBox1.Items.Add(line);

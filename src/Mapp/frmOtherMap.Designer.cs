@@ -27,7 +27,7 @@ namespace DraroDex.Formss.Mapp
             btnNum = 4;
             //--------------------------->IMMO<-------------------//
             listBox1.Items.Clear();
-            using (System.IO.StreamReader f = new System.IO.StreamReader("Map\\IMMO\\0000.tb"))
+            using (System.IO.StreamReader f = new System.IO.StreamReader("Map\\IMMO\\0000.tb".Replace('\\', System.IO.Path.DirectorySeparatorChar)))
             {
                 var myString = "";
                 while ((myString = f.ReadLine()) != null)
@@ -41,7 +41,7 @@ namespace DraroDex.Formss.Mapp
             btnNum = 2;
             //--------------------------->Airbag<-------------------//
             listBox1.Items.Clear();
-            using (System.IO.StreamReader f = new System.IO.StreamReader("Map\\Airbag\\0000.tb"))
+            using (System.IO.StreamReader f = new System.IO.StreamReader("Map\\Airbag\\0000.tb".Replace('\\', System.IO.Path.DirectorySeparatorChar)))
             {
                 var myString = "";
                 while ((myString = f.ReadLine()) != null)
@@ -55,7 +55,7 @@ namespace DraroDex.Formss.Mapp
             btnNum = 1;
             //--------------------------->ABS<-------------------//
             listBox1.Items.Clear();
-            using (System.IO.StreamReader f = new System.IO.StreamReader("Map\\ABS\\0000.tb"))
+            using (System.IO.StreamReader f = new System.IO.StreamReader("Map\\ABS\\0000.tb".Replace('\\', System.IO.Path.DirectorySeparatorChar)))
             {
                 var myString = "";
                 while ((myString = f.ReadLine()) != null)
@@ -1579,7 +1579,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 3;
             listBox1.Items.Clear();
-            using (System.IO.StreamReader f = new System.IO.StreamReader("Map\\AC\\0000.tb"))
+            using (System.IO.StreamReader f = new System.IO.StreamReader("Map\\AC\\0000.tb".Replace('\\', System.IO.Path.DirectorySeparatorChar)))
             {
                 var myString = "";
                 while ((myString = f.ReadLine()) != null)
@@ -1592,7 +1592,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 5;
             listBox1.Items.Clear();
-            using (System.IO.StreamReader f = new System.IO.StreamReader("Map\\Fan\\0000.tb"))
+            using (System.IO.StreamReader f = new System.IO.StreamReader("Map\\Fan\\0000.tb".Replace('\\', System.IO.Path.DirectorySeparatorChar)))
             {
                 var myString = "";
                 while ((myString = f.ReadLine()) != null)
@@ -1606,7 +1606,7 @@ namespace DraroDex.Formss.Mapp
         {
             btnNum = 6;
             listBox1.Items.Clear();
-            using (System.IO.StreamReader f = new System.IO.StreamReader("Map\\Gaje\\0000.tb"))
+            using (System.IO.StreamReader f = new System.IO.StreamReader("Map\\Gaje\\0000.tb".Replace('\\', System.IO.Path.DirectorySeparatorChar)))
             {
                 var myString = "";
                 while ((myString = f.ReadLine()) != null)

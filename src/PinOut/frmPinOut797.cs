@@ -23,7 +23,7 @@ namespace DraroDex.Formss.PinOut
             string tTaxir = tApp + @"PinOutMap\PinOut7.9.7\Blank.Tb";
             // Setting ImageLocation makes the picture box load the file itself. The .Tb files are
             // read as images by their content, not by their extension.
-            PcMain.ImageLocation = tTaxir;
+            PcMain.ImageLocation = tTaxir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
         }
 
         /// <summary>
@@ -36,7 +36,7 @@ namespace DraroDex.Formss.PinOut
         {
             string tApp = AppDomain.CurrentDomain.BaseDirectory;
             string tTaxir = tApp + @"PinOutMap\PinOut7.9.7\Steper.Tb";
-            PcMain.ImageLocation = tTaxir;
+            PcMain.ImageLocation = tTaxir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "استپر A به پایه 65 ایسیو";
             lb2.Text = "استپر B به پایه 66 ایسیو";
             lb3.Text = "استپر C به پایه 67 ایسیو";
@@ -51,7 +51,7 @@ namespace DraroDex.Formss.PinOut
         {
             string tApp = AppDomain.CurrentDomain.BaseDirectory;
             string tTaxir = tApp + @"PinOutMap\PinOut7.9.7\TPS.Tb";
-            PcMain.ImageLocation = tTaxir;
+            PcMain.ImageLocation = tTaxir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی دریچه به پایه 17 ایسیو";
             lb2.Text = "سیگنال دریچه به پایه 16 ایسیو";
             lb3.Text = "5 ولت دریچه به پایه 33 ایسیو";
@@ -64,7 +64,7 @@ namespace DraroDex.Formss.PinOut
         {
             string tApp = AppDomain.CurrentDomain.BaseDirectory;
             string tTaxir = tApp + @"PinOutMap\PinOut7.9.7\Db.Tb";
-            PcMain.ImageLocation = tTaxir;
+            PcMain.ImageLocation = tTaxir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             // Pin 17 is also listed for the throttle, so one control-unit pin can appear under
             // several parts.
             lb1.Text = "منفی دمای آب به پایه 17 ایسیو";
@@ -79,7 +79,7 @@ namespace DraroDex.Formss.PinOut
         {
             string tApp = AppDomain.CurrentDomain.BaseDirectory;
             string tTaxir = tApp + @"PinOutMap\PinOut7.9.7\GND.Tb";
-            PcMain.ImageLocation = tTaxir;
+            PcMain.ImageLocation = tTaxir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             // All three ground pins share one row instead of taking a row each.
             lb1.Text = "منفی های ایسیو به پایه 3 و 61 و 80 ایسیو";
             lb2.Text = "";
@@ -93,7 +93,7 @@ namespace DraroDex.Formss.PinOut
         {
             string tApp = AppDomain.CurrentDomain.BaseDirectory;
             string tTaxir = tApp + @"PinOutMap\PinOut7.9.7\Relay.Tb";
-            PcMain.ImageLocation = tTaxir;
+            PcMain.ImageLocation = tTaxir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی تحریک رله اول به پایه 14 ایسیو";
             lb2.Text = "منفی تحریک رله دوم به پایه 70 ایسیو";
             lb3.Text = "";
@@ -106,7 +106,7 @@ namespace DraroDex.Formss.PinOut
         {
             string tApp = AppDomain.CurrentDomain.BaseDirectory;
             string tTaxir = tApp + @"PinOutMap\PinOut7.9.7\O2.Tb";
-            PcMain.ImageLocation = tTaxir;
+            PcMain.ImageLocation = tTaxir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی گرمکن اکسیژن به پایه 48 ایسیو";
             lb2.Text = "سیگنال سنسور اکسیژن به پایه 18 ایسیو";
             lb3.Text = "منفی سنسور اکسیژن به پایه 36 ایسیو";
@@ -119,7 +119,7 @@ namespace DraroDex.Formss.PinOut
         {
             string tApp = AppDomain.CurrentDomain.BaseDirectory;
             string tTaxir = tApp + @"PinOutMap\PinOut7.9.7\Anjector.Tb";
-            PcMain.ImageLocation = tTaxir;
+            PcMain.ImageLocation = tTaxir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی انژکتور 1 به پایه 27 ایسیو";
             lb2.Text = "منفی انژکتور 2 به پایه 6 ایسیو";
             lb3.Text = "منفی انژکتور 3 به پایه 7 ایسیو";
@@ -132,7 +132,7 @@ namespace DraroDex.Formss.PinOut
         {
             string tApp = AppDomain.CurrentDomain.BaseDirectory;
             string tTaxir = tApp + @"PinOutMap\PinOut7.9.7\Map.Tb";
-            PcMain.ImageLocation = tTaxir;
+            PcMain.ImageLocation = tTaxir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال فشار هوا به پایه 37 ایسیو";
             lb2.Text = "5 ولت مپ به پایه 32 ایسیو";
             lb3.Text = "سیگنال دمای هوا به پایه 40 ایسیو";
@@ -145,7 +145,7 @@ namespace DraroDex.Formss.PinOut
         {
             string tApp = AppDomain.CurrentDomain.BaseDirectory;
             string tTaxir = tApp + @"PinOutMap\PinOut7.9.7\Ms.Tb";
-            PcMain.ImageLocation = tTaxir;
+            PcMain.ImageLocation = tTaxir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی سنسور میل سوپاپ به پایه 51 ایسیو";
             lb2.Text = "سیگنال سنسور میل سوپاپ به پایه 79 ایسیو";
             lb3.Text = "";
@@ -158,7 +158,7 @@ namespace DraroDex.Formss.PinOut
         {
             string tApp = AppDomain.CurrentDomain.BaseDirectory;
             string tTaxir = tApp + @"PinOutMap\PinOut7.9.7\DR.Tb";
-            PcMain.ImageLocation = tTaxir;
+            PcMain.ImageLocation = tTaxir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال دور موتور به پایه 34 ایسیو";
             lb2.Text = "سیگنال دور موتور به پایه 15 ایسیو";
             lb3.Text = "";
@@ -171,7 +171,7 @@ namespace DraroDex.Formss.PinOut
         {
             string tApp = AppDomain.CurrentDomain.BaseDirectory;
             string tTaxir = tApp + @"PinOutMap\PinOut7.9.7\Knock.Tb";
-            PcMain.ImageLocation = tTaxir;
+            PcMain.ImageLocation = tTaxir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال ناک به پایه 19 ایسیو";
             lb2.Text = "سیگنال ناک به پایه 20 ایسیو";
             lb3.Text = "";
@@ -184,7 +184,7 @@ namespace DraroDex.Formss.PinOut
         {
             string tApp = AppDomain.CurrentDomain.BaseDirectory;
             string tTaxir = tApp + @"PinOutMap\PinOut7.9.7\Diag.Tb";
-            PcMain.ImageLocation = tTaxir;
+            PcMain.ImageLocation = tTaxir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "ارتباط به دیاگ به پایه 71 ایسیو";
             lb2.Text = "";
             lb3.Text = "";
@@ -197,7 +197,7 @@ namespace DraroDex.Formss.PinOut
         {
             string tApp = AppDomain.CurrentDomain.BaseDirectory;
             string tTaxir = tApp + @"PinOutMap\PinOut7.9.7\Coil.Tb";
-            PcMain.ImageLocation = tTaxir;
+            PcMain.ImageLocation = tTaxir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی کویل 1/4 به پایه 5 ایسیو";
             lb2.Text = "منفی کویل 2/3 به پایه 2 ایسیو";
             lb3.Text = "";

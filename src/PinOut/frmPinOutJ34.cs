@@ -22,7 +22,7 @@ namespace DraroDex.Formss.PinOut
             string Img = appPath + @"PinOutMap\PinOutj34\Blank.Tb";
             // Setting ImageLocation replaces the picture assigned in the designer, which therefore
             // never appears at run time.
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Also removes the "1-" to "6-" placeholders that the designer puts in the pin column.
             LableClear();
@@ -69,7 +69,7 @@ namespace DraroDex.Formss.PinOut
             // component. Renaming or moving a file only takes effect if this string changes with
             // it.
             string Img = appPath + @"PinOutMap\PinOutj34\Pedal.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال 2 پدال گاز";
             lbb1.Text = "M1F2";
             lb2.Text = "5 ولت پدال گاز";
@@ -93,7 +93,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\DaricheGas.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             // The descriptions give the component-socket pin in brackets, so the ECU pin order
             // here does not follow the socket pin order.
             lb1.Text = "5 ولت دریچه گاز (پایه 1 سوکت)";
@@ -117,7 +117,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\Ab.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی سنسور دمای آب";
             lbb1.Text = "CPA3";
             lb2.Text = "سیگنال سنسور دمای آب";
@@ -139,7 +139,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\CT.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال تحریک شیر برقی کنیستر";
             lbb1.Text = "M1G4";
             lb2.Text = "12 ولت دریافتی از پایه 12 سوکت 16 پایه خاکستری BM34";
@@ -164,7 +164,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\GND.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی ایسیو";
             lbb1.Text = "M1L1";
             lb2.Text = "منفی ایسیو";
@@ -186,7 +186,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\Relay.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "برق سوئیچ دریافت از پایه 14 سوکت 16 پایه خاکستری BM34";
             lbb1.Text = "M1L4";
             lb2.Text = "تحریک رله اول ارسال به پایه 13 سوکت 16 پایه مشکی BM34";
@@ -210,7 +210,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\Hl.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال سنسور هیدرولیک";
             lbb1.Text = "CPF2";
             lb2.Text = "اتصال به منفی";
@@ -234,7 +234,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\O2Bala.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "پایه 1 سنسور دریافت 12 ولت از پایه 16 سوکت 16 پایه BM34";
             // The upper and lower oxygen sensors and the injectors all list the same supply
             // reference, 16-16VNR. Only the heater and signal pins differ between the two sensors.
@@ -258,7 +258,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\Anjector.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "به پایه 1 انژکتور سیگنال";
             lbb1.Text = "M2F1";
             lb2.Text = "به پایه 1 انژکتور سیگنال";
@@ -282,7 +282,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\Map.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "پایه 2 سنسور (5 ولت)";
             lbb1.Text = "CPD1";
             lb2.Text = "پایه 3 سنسور (سیگنال دما)";
@@ -304,7 +304,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\O2Payin.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "پایه 1 سنسور دریافت 12 ولت از پایه 16 سوکت 16 پایه BM34";
             lbb1.Text = "16-16VNR";
             lb2.Text = "پایه 2 سنسور سیگنال گرمکن سنسور";
@@ -326,7 +326,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\DM.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال دور موتور";
             lbb1.Text = "M2A3";
             lb2.Text = "سیگنال دور موتور";
@@ -348,7 +348,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\Fan.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "فن دور کند";
             lbb1.Text = "M1E4";
             lb2.Text = "فن دور تند";
@@ -370,7 +370,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\Knock.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال ناک پایه 1 سوکت";
             lbb1.Text = "CPB3";
             lb2.Text = "سیگنال ناک پایه 2 سوکت";
@@ -392,7 +392,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\Fc.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "ارسال به فشنگی کولر";
             lbb1.Text = "M1H1";
             lb2.Text = "ارسال به فشنگی کولر";
@@ -414,7 +414,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\Diag.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "به پایه 7 سوکت عیب یاب";
             lbb1.Text = "M1B1";
             lb2.Text = "";
@@ -436,7 +436,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\Coil.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "به پایه 1 سوکت کویل (سیگنال کویل 1/4)";
             lbb1.Text = "M2H3";
             lb2.Text = "به پایه 2 سوکت کویل (سیگنال کویل 2/3)";
@@ -458,7 +458,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\ABS.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             // This single row holds a long route description. The label is 696 wide and 23 high,
             // so a longer text may not fit.
             lb1.Text = "از پایه 16 سوکت 16 پایه مشکی وارد و از پایه 2 سوکت 10 پایه مشکی BM34 رد می شود";
@@ -482,7 +482,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\Kelaj.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال سوئیچ کلاچ";
             lbb1.Text = "M1B2";
             // The description names both the harness socket and the ECU, while the pin column
@@ -506,7 +506,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\Dinam.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال دینام";
             lbb1.Text = "CPA2";
             lb2.Text = "";
@@ -528,7 +528,7 @@ namespace DraroDex.Formss.PinOut
 
             string appPath = AppDomain.CurrentDomain.BaseDirectory;
             string Img = appPath + @"PinOutMap\PinOutj34\Tz.Tb";
-            PcMain.ImageLocation = Img;
+            PcMain.ImageLocation = Img.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال پدال ترمز";
             lbb1.Text = "M1G3";
             lb2.Text = "";

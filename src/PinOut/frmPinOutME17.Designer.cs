@@ -15,13 +15,13 @@ namespace DraroDex.Formss.PinOut
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\Blank.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
         }
         private void glassButton25_Click(object sender, System.EventArgs e)
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\Pl.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "5 ولت به پایه A38 ایسیو";
             lb2.Text = "5 ولت به پایه A26 ایسیو";
             lb3.Text = "منفی به پایه A5 ایسیو";
@@ -33,7 +33,7 @@ namespace DraroDex.Formss.PinOut
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\DH.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی و مثبت موتور دریچه گاز به پایه B52 ایسیو";
             lb2.Text = "منفی و مثبت موتور دریچه گاز به پایه B51 ایسیو";
             lb3.Text = "منفی دریچه گاز به پایه B5 ایسیو";
@@ -45,7 +45,7 @@ namespace DraroDex.Formss.PinOut
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\DB.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال دمای آب به پایه B15 ایسیو";
             lb2.Text = "منفی دمای آب به پایه B7 ایسیو";
             lb3.Text = "";
@@ -57,7 +57,7 @@ namespace DraroDex.Formss.PinOut
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\Canister.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی تحریک کنیستر به پایه B40 ایسیو";
             lb2.Text = "";
             lb3.Text = "";
@@ -69,7 +69,7 @@ namespace DraroDex.Formss.PinOut
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\Relay.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی تحریک رله اول به پایه A42 ایسیو";
             lb2.Text = "منفی تحریک رله پمپ بنزین به پایه A15 ایسیو";
             lb3.Text = "";
@@ -81,7 +81,7 @@ namespace DraroDex.Formss.PinOut
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\O2 2.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی گرمکن اکسیژن پایین به پایه B39 ایسیو";
             lb2.Text = "منفی سنسور اکسیژن به پایه B8 ایسیو";
             lb3.Text = "سیگنال سنسور اکسیژن به پایه B2 ایسیو";
@@ -93,7 +93,7 @@ namespace DraroDex.Formss.PinOut
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\O2 1.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی گرمکن اکسیژن بالا به پایه B46 ایسیو";
             lb2.Text = "منفی سنسور اکسیژن بالا به پایه B4 ایسیو";
             lb3.Text = "سیگنال سنسور اکسیژن بالا به پایه B30 ایسیو";
@@ -105,7 +105,7 @@ namespace DraroDex.Formss.PinOut
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\Anjector.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی انژکتور 1 به پایه B44 ایسیو";
             lb2.Text = "منفی انژکتور 2 به پایه B42 ایسیو";
             lb3.Text = "منفی انژکتور 3 به پایه B43 ایسیو";
@@ -117,7 +117,7 @@ namespace DraroDex.Formss.PinOut
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\MAP.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال فشار هوا به پایه B19 ایسیو";
             lb2.Text = "سیگنال دما به پایه B27 ایسیو";
             lb3.Text = "5 ولت مپ به پایه B10 ایسیو";
@@ -129,7 +129,7 @@ namespace DraroDex.Formss.PinOut
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\DM.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال دور موتور به پایه B31 ایسیو";
             lb2.Text = "سیگنال دور موتور به پایه B1 ایسیو";
             lb3.Text = "";
@@ -141,7 +141,7 @@ namespace DraroDex.Formss.PinOut
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\FAN.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی فن دور کند به پایه A41 ایسیو";
             lb2.Text = "منفی فن دور تند به پایه B43 ایسیو";
             lb3.Text = "دیاگ فن به پایه A22 ایسیو";
@@ -153,7 +153,7 @@ namespace DraroDex.Formss.PinOut
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\Knock.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال ناک به پایه B37 ایسیو";
             lb2.Text = "سیگنال ناک به پایه B38 ایسیو";
             lb3.Text = "";
@@ -165,7 +165,7 @@ namespace DraroDex.Formss.PinOut
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\Diag.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "پایه A32 ایسیو به پایه 6 سوکت عیب یاب";
             lb2.Text = "پایه A44 ایسیو به پایه 14 سوکت عیب یاب";
             lb3.Text = "پایه A39 ایسیو به پایه 7 سوکت عیب یاب";
@@ -177,7 +177,7 @@ namespace DraroDex.Formss.PinOut
         {
             string Path = AppDomain.CurrentDomain.BaseDirectory;
             string Path2 = Path + "PinOutMap\\PinOutME17\\Coil.Tb";
-            PcMain.ImageLocation = Path2;
+            PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی کویل 1/4 به پایه B56 ایسیو";
             lb2.Text = "منفی کویل 2/3 به پایه B54 ایسیو";
             lb3.Text = "";

@@ -26,7 +26,7 @@ namespace DraroDex.Formss.PinOut
             // Setting ImageLocation loads the file straight away and replaces any picture already
             // shown. Every component handler relies on this to swap pictures without clearing
             // PcMain first.
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             // Without this call the lbb placeholders "1-" to "6-" would stay visible under the
             // blank diagram.
             LableClear();
@@ -71,7 +71,7 @@ namespace DraroDex.Formss.PinOut
             // the intended diagram while the rows still change.
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\pl.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Row N pairs lbN (function text) with lbbN (wire code); the designer places both at
             // the same height. Each handler must set both labels of a row together, or a
@@ -104,7 +104,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\da.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Row numbers are display order, not socket pin numbers. Here rows 1 to 6 describe
             // socket pins 1, 4, 3, 6, 2 and 5, so reordering rows does not change which pin each
@@ -138,7 +138,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\db.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال دمای آب به پایه 1 سوکت";
             lbb1.Text = "GYA3";
@@ -170,7 +170,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\cr.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Only one pin is listed for this component; the remaining five rows stay empty.
             lb1.Text = "منفی ارسالی به کنیستر";
@@ -201,7 +201,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\ag.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی انژکتور 1 گاز";
             lbb1.Text = "BKC3";
@@ -232,7 +232,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\bg.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Rows 1 to 3 carry the same function text and differ only in wire code, so the code
             // is what tells these pins apart.
@@ -266,7 +266,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\hk.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // BRJ4 also appears as row 3 of the glassButton2 handler. The two lists are separate
             // literals and do not update each other.
@@ -300,7 +300,7 @@ namespace DraroDex.Formss.PinOut
             // one letter and must not be swapped.
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\oab.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی گرمکن سنسور اکسیژن";
             lbb1.Text = "BRM1";
@@ -331,7 +331,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\ab.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی انژکتور 1 بنزین";
             lbb1.Text = "BRL4";
@@ -361,7 +361,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\mp.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی مپ سنسور";
             lbb1.Text = "BRC4";
@@ -391,7 +391,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\oap.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی گرمکن سنسور اکسیژن";
             lbb1.Text = "BRL1";
@@ -421,7 +421,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\dr.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Both rows share one description; only the wire codes separate the two pins.
             lb1.Text = "سیگنال دور موتور";
@@ -453,7 +453,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\fn.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Row 1 is the only diagnostic line for this component. Rows 2 and 3 repeat one
             // description with different codes.
@@ -485,7 +485,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\kk.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال ناک سنسور";
             lbb1.Text = "GYE3";
@@ -516,7 +516,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\kc.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال به کلید کولر";
             lbb1.Text = "GYD1";
@@ -546,7 +546,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\dg.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "ارتباط با دیاگ";
             lbb1.Text = "BKF4";
@@ -576,7 +576,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\cl.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی ارسالی به کویل 1";
             lbb1.Text = "GYH2";
@@ -606,7 +606,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\km.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال سنسور کیلومتر";
             lbb1.Text = "BKE2";
@@ -636,7 +636,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\cn.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // The two CAN rows have the same text, so BKE3 and BKE4 are what distinguish the
             // lines.
@@ -668,7 +668,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\fg.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی سنسور فشار گاز مخزن";
             // BKH4 and BKH3 (rows 1 and 3) also appear in the glassButton9 handler. A change to
@@ -700,7 +700,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\ct.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی ارسالی به شیربرقی CVVT";
             lbb1.Text = "BKA1";
@@ -730,7 +730,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\fgr.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی سنسور مپ ریل گاز";
             // Shares BKH4 and BKH3 with the glassButton20 handler; both lists must be kept in step
@@ -762,7 +762,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\io.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Both immobiliser rows share one description and differ only in wire code.
             lb1.Text = "ارتباط با یونیت ایموبلایزر";
@@ -793,7 +793,7 @@ namespace DraroDex.Formss.PinOut
 
             string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\ms.Tb";
 
-            PcMain.ImageLocation = ToDir;
+            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال سنسور میل سوپاپ";
             lbb1.Text = "BRG3";

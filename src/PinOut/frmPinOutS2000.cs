@@ -32,7 +32,7 @@ namespace DraroDex.Formss.PinOut
             // file shows its error image instead of throwing. The .Tb extension does not matter to
             // it, but the contents must be in an image format GDI+ can read. Each diagram is
             // stretched to fill the 860x175 box.
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             LableClear();
 
         }
@@ -71,7 +71,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton25.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Steper.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "به سوکت A استپر موتور";
             lbb1.Text = "M2E3";
 
@@ -98,7 +98,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton24.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\TPS.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "5 ولت دیچه گاز";
             // "یا" means "or". Either pin carries the 5 V feed, so both share one cell.
             lbb1.Text = "M2E1 یا M2C3";
@@ -126,7 +126,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton23.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Ab.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی سنسور دمای آب";
             lbb1.Text = "M1D4";
 
@@ -153,7 +153,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton22.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Ct.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال کنیستر";
             lbb1.Text = "M2F2";
 
@@ -182,7 +182,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton21.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\GND.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی ایسیو";
             lbb1.Text = "M1H4";
 
@@ -209,7 +209,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton20.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Relay.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "برق سوئیچ";
             lbb1.Text = "CPB4";
 
@@ -238,7 +238,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton19.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Hidrolik.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "فرمان هیدرولیک";
             lbb1.Text = "CPE3";
 
@@ -265,7 +265,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton18.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\O2.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "12 ولت سیم سفید";
             lbb1.Text = "6 رله دوبل";
 
@@ -292,7 +292,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton2.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Anjector.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "انژکتور 2 سیگنال";
             lbb1.Text = "M2G3";
 
@@ -319,7 +319,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton16.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Map.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "مثبت 5 ولت سنسور مپ";
             lbb1.Text = "M2C3 یا M2E1";
 
@@ -346,7 +346,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton15.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\CS.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "پایه 1 سوکت میل سوپاپ (منفی)";
             lbb1.Text = "M2H1";
 
@@ -373,7 +373,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton14.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\DM.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال دور موتور";
             lbb1.Text = "M2B2";
 
@@ -401,7 +401,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton13.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Fan.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "رله دور کند فن";
             lbb1.Text = "CPK4";
 
@@ -428,7 +428,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton12.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Knock.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال ناک";
             lbb1.Text = "M1B3";
 
@@ -456,7 +456,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton11.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Stop.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "چراغ هشدار";
             lbb1.Text = "CPK3";
 
@@ -483,7 +483,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton10.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Diag.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "به پایه 15 سوکت عیب یاب";
             lbb1.Text = "CPB3";
 
@@ -510,7 +510,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton1.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Coil.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             // The same two pins appear twice. With and without an immobilizer, M1H3 and M1G3 swap
             // between the 2/3 and 1/4 coil pairs.
             lb1.Text = "سیگنال کویل 2/3 بدون ایمو";
@@ -539,7 +539,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton8.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\KM.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال کیلومتر";
             lbb1.Text = "CPG2";
 
@@ -566,7 +566,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton7.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Check.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی چراغ چک ارسال به صفحه آمپر";
             lbb1.Text = "CPC4";
 
@@ -593,7 +593,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton6.Text;
             string URL = AppDomain.CurrentDomain.BaseDirectory;
             string _URLAddress = URL + "PinOutMap\\PinOutS2000\\DS.Tb";
-            PcMain.ImageLocation = _URLAddress;
+            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال دورسنج ارسال به صفحه آمپر";
             lbb1.Text = "CPJ4";
 

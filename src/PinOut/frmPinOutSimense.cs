@@ -29,7 +29,7 @@ namespace DraroDex.Formss.PinOut
             // Setting ImageLocation takes over from the Image set in the designer. PictureBox
             // decodes the file by its contents, so the .Tb extension doesn't matter as long as the
             // file holds a supported image format.
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "";
             lb2.Text = "";
@@ -57,7 +57,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton25.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\Steper.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 1 ایسیو به پایه B سوکت استپر موتور";
             lb2.Text = "پایه 2 ایسیو به پایه C سوکت استپر موتور";
@@ -89,7 +89,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton24.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\Tps.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 15 ایسیو به پایه 1 سنسور دریچه گاز (منفی)";
             lb2.Text = "پایه 74 ایسیو به پایه 2 سنسور دریچه گاز (سیگنال)";
@@ -105,7 +105,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton23.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\Ab.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 76 ایسیو  به پایه 1 سنسور دمای آب (سیگنال)";
             lb2.Text = "پایه 19 ایسیو  به پایه 2 سنسور دمای آب (منفی)";
@@ -121,7 +121,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton22.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\Canster.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 73 ایسیو ارسال سیگنال به کنیستر";
             lb2.Text = "دریافت مثبت 12 ولت از پایه 13 رله دوبل به کنیستر";
@@ -137,7 +137,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton21.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\GND.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 67 ایسیو به منفی";
             lb2.Text = "پایه 33 ایسیو به منفی";
@@ -153,7 +153,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton20.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\Relay.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 7 ایسیو ارسال منفی تحریک رله اول به پایه 7 رله دوبل";
             lb2.Text = "پایه 66 ایسیو دریافت 12 ولت برگشتی از پایه 4 رله دوبل";
@@ -171,7 +171,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton19.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\12v.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 30 ایسیو دریافت 12 ولت دائم باطری";
             lb2.Text = "پایه 29 ایسیو دریافت 12 ولت بعد از سوئیچ";
@@ -187,7 +187,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton18.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\O2.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 1 سنسور اکسیژن دریافت 12 ولت از پایه 6 رله دوبل (سیم سفید)";
             lb2.Text = "پایه 35 ایسیو سیگنال گرمکن به پایه 2 سنسور اکسیژن (سیم سفید)";
@@ -203,7 +203,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton16.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\Map.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 75 ایسیو به پایه 1 سنسور مپ (سیگنال فشار)";
             lb2.Text = "پایه 50 ایسیو به پایه 2 سنسور مپ (5 ولت)";
@@ -219,7 +219,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton15.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\CamShuft.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 17 ایسیو به پایه 1 سنسور میل سوپاپ (منفی)";
             lb2.Text = "پایه 22 ایسیو به پایه 2 سنسور میل سوپاپ (سیگنال)";
@@ -235,7 +235,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton14.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\Dmotor.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 54 ایسیو به پایه 1 سنسور دور موتور (سیگنال)";
             lb2.Text = "پایه 85 ایسیو به پایه 2 سنسور دور موتور (سیگنال)";
@@ -251,7 +251,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton13.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\Fan.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 9 ایسیو ارسال منفی به رله دور کند فن";
             lb2.Text = "پایه 10 ایسیو ارسال منفی به رله دور تند فن";
@@ -267,7 +267,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton12.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\Knock.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 12 ایسیو به سنسور ناک (منفی)";
             lb2.Text = "پایه 42 ایسیو به سنسور ناک (سیگنال)";
@@ -283,7 +283,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton11.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\HotLump.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 39 ایسیو ارسال منفی لامپ هشدار دما";
             lb2.Text = "";
@@ -299,7 +299,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton10.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\Diag.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 56 ایسیو به پایه 7 سوکت عیب یاب (سیگنال)";
             lb2.Text = "";
@@ -315,7 +315,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton8.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\Km.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 51 ایسیو به سیگنال سنسور کیلومتر";
             lb2.Text = "دریافت 12 ولت از پایه 6 رله دوبل ";
@@ -331,7 +331,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton7.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\Check.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 71 ایسیو به منفی چراغ چک";
             lb2.Text = "";
@@ -347,7 +347,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton6.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\DorSanj.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 68 ایسیو ارسال سیگنال به دورسنج صفحه کیلومتر";
             lb2.Text = "";
@@ -363,7 +363,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton1.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\Coil.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             // Pins 31 and 32 swap coil sockets between the variants without and with an
             // immobilizer. Rows 1 and 2 belong to the first variant and rows 3 and 4 to the
@@ -382,7 +382,7 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton2.Text;
             var baseDir = AppDomain.CurrentDomain.BaseDirectory;
             var imgPath = baseDir + @"PinOutMap\PinOutSimense\Anjector.Tb";
-            PcMain.ImageLocation = imgPath; 
+            PcMain.ImageLocation = imgPath.Replace('\\', System.IO.Path.DirectorySeparatorChar); 
 
             lb1.Text = "پایه 59 ایسیو به پایه 1 سوکت انژکتور 1";
             lb2.Text = "پایه 90 ایسیو به پایه 1 سوکت انژکتور 2";

@@ -25,7 +25,7 @@ namespace DraroDex.Formss.PinOut
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\Blank.Tb";
             // This replaces the picture assigned in the designer. Blank.Tb is what shows before
             // any component is chosen.
-            PcMain.ImageLocation = AddressHd;  
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);  
             // The designer fills every row with placeholder text ("1-", "2-" … and a fixed
             // caption) so the layout is visible while editing. It has to be wiped here or it
             // appears at startup.
@@ -64,7 +64,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\Pl.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             // Row order follows the pedal socket from pin 4 down to pin 1, not ascending.
@@ -98,7 +98,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\DG.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "منفی موتور دریچه گاز پایه 1";
@@ -131,7 +131,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\WT.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "سیگنال دمای آب";
@@ -163,7 +163,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\CR.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "سیگنال کنیستر";
@@ -199,7 +199,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\GND.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "منفی ایسیو";
@@ -234,7 +234,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\RY.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "دریافت 12 ولت بعد از سوئیچ";
@@ -267,7 +267,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\HC.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "ارسال منفی تحریک کنیستر به پایه 1 سوکت";
@@ -302,7 +302,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\O2.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "پایه 1 سنسور دریافت 12 ولت از رله دوبل یا BM34 سیم سفید";
@@ -335,7 +335,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\AR.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "سیگنال انژکتور 1";
@@ -367,7 +367,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\MP.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "پایه 1 سنسور (سیگنال فشار)";
@@ -399,7 +399,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\O2P.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "پایه 1 سنسور دریافت 12 ولت از رله دوبل یا BM34 سیم سفید";
@@ -432,7 +432,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\DM.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
 
@@ -466,7 +466,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\FN.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "به رله دور کند فن";
@@ -499,7 +499,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\KK.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "سیگنال به پایه 1 سنسور ناک";
@@ -532,7 +532,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\COR.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "به پایه 1 فشنگی کولر";
@@ -566,7 +566,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\DIG.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "به پایه 7 سوکت عیب یاب";
@@ -599,7 +599,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\CL.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "سیگنال کویل 1/4";
@@ -632,7 +632,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\KM.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "سیگنال کیلومتر";
@@ -665,7 +665,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\GT.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "به پایه 1 سوکت 56 پایه مشکی یونیت گیربکس";
@@ -697,7 +697,7 @@ namespace DraroDex.Formss.PinOut
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
             string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\DIM.Tb";
-            PcMain.ImageLocation = AddressHd;
+            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "به پایه 2 سوکت دینام";
