@@ -1,0 +1,40 @@
+using System;
+using System.Windows.Forms;
+using DraroDex.Formss.PDF;
+
+namespace DraroDex.Formss.Remap.Valeo
+{
+    public partial class frmRemapJ34 : Form
+    {
+        string fileName;
+
+        public frmRemapJ34()
+        {
+            InitializeComponent();
+        }
+
+        private void openFile()
+        {
+            if (KeyInterneti.dataTinyKey.Substring(3, 1) == "B")
+            {
+                FMessegeBox.FarsiMessegeBox.Show("شما این بخش را خریداری نکرده اید!!!", "پیام", FMessegeBox.FMessegeBoxButtons.OK, FMessegeBox.FMessegeBoxIcons.Warning);
+                return;
+            }
+
+            AESFile.DecryptFile(fileName, "");
+            frmpdfViewer v = new frmpdfViewer();
+            v.ShowDialog();
+        }
+
+        private void glassButton1_Click(object sender, EventArgs e)
+        {
+            fileName = "Remap\\Valeo\\J34\\1.tb";
+            openFile();
+        }
+
+        private void glassButton24_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Windows.Forms;
+using DraroDex.Formss.PDF;
+
+namespace DraroDex.Formss.Remap3
+{
+    public partial class frmBicodKardan : Form
+    {
+        string fileName;
+
+        public frmBicodKardan()
+        {
+            InitializeComponent();
+        }
+
+        private void openFile()
+        {
+            if (KeyInterneti.dataTinyKey.Substring(2, 1) == "L")
+            {
+                FMessegeBox.FarsiMessegeBox.Show("شما این بخش را خریداری نکرده اید!!!", "پیام", FMessegeBox.FMessegeBoxButtons.OK, FMessegeBox.FMessegeBoxIcons.Warning);
+                return;
+            }
+
+            AESFile.DecryptFile(fileName, "");
+            frmpdfViewer v = new frmpdfViewer();
+            v.ShowDialog();
+        }
+
+        private void glassButton1_Click(object sender, EventArgs e)
+        {
+            fileName = @"Remap3\Bicod\1.tb";
+            openFile();
+        }
+
+        private void glassButton24_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
