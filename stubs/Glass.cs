@@ -1,5 +1,5 @@
 // Stand-in for the Glass button library: a plain Windows Forms Button with the two colours the
-// designers set, drawn as a flat button with that border.
+// designers set, drawn as a flat black button with white text and that border.
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -10,6 +10,8 @@ namespace Glass
         public GlassButton()
         {
             FlatStyle = FlatStyle.Flat;
+            BackColor = Color.Black;
+            ForeColor = Color.White;
         }
 
         public Color OuterBorderColor
