@@ -1,0 +1,103 @@
+namespace DraroDex.Formss.Setting
+{
+    partial class frmAbout
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.lblTitel = new DevComponents.DotNetBar.LabelX();
+            this.lblName = new DevComponents.DotNetBar.LabelX();
+            this.lblVersion = new DevComponents.DotNetBar.LabelX();
+            this.glassButton24 = new Glass.GlassButton();
+            this.SuspendLayout();
+            // 
+            // lblTitel
+            // 
+            this.lblTitel.BackColor = System.Drawing.Color.Transparent;
+            this.lblTitel.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lblTitel.Font = new System.Drawing.Font("Tahoma", 12F, System.Drawing.FontStyle.Bold);
+            this.lblTitel.ForeColor = System.Drawing.Color.Gold;
+            this.lblTitel.Location = new System.Drawing.Point(20, 20);
+            this.lblTitel.Name = "lblTitel";
+            this.lblTitel.Size = new System.Drawing.Size(420, 36);
+            this.lblTitel.TabIndex = 0;
+            this.lblTitel.Text = "درباره نرم افزار";
+            this.lblTitel.TextAlignment = System.Drawing.StringAlignment.Center;
+            // 
+            // lblName
+            // 
+            this.lblName.BackColor = System.Drawing.Color.Transparent;
+            this.lblName.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lblName.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblName.ForeColor = System.Drawing.Color.White;
+            this.lblName.Location = new System.Drawing.Point(20, 80);
+            this.lblName.Name = "lblName";
+            this.lblName.Size = new System.Drawing.Size(420, 23);
+            this.lblName.TabIndex = 1;
+            this.lblName.Text = "";
+            // 
+            // lblVersion
+            // 
+            this.lblVersion.BackColor = System.Drawing.Color.Transparent;
+            this.lblVersion.BackgroundStyle.CornerType = DevComponents.DotNetBar.eCornerType.Square;
+            this.lblVersion.Font = new System.Drawing.Font("Tahoma", 9.75F, System.Drawing.FontStyle.Bold);
+            this.lblVersion.ForeColor = System.Drawing.Color.White;
+            this.lblVersion.Location = new System.Drawing.Point(20, 115);
+            this.lblVersion.Name = "lblVersion";
+            this.lblVersion.Size = new System.Drawing.Size(420, 23);
+            this.lblVersion.TabIndex = 2;
+            this.lblVersion.Text = "";
+            // 
+            // glassButton24
+            // 
+            this.glassButton24.Anchor = System.Windows.Forms.AnchorStyles.None;
+            this.glassButton24.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(178)));
+            this.glassButton24.Location = new System.Drawing.Point(20, 170);
+            this.glassButton24.Name = "glassButton24";
+            this.glassButton24.OuterBorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(204)))), ((int)(((byte)(2)))));
+            this.glassButton24.ShineColor = System.Drawing.Color.FromArgb(((int)(((byte)(44)))), ((int)(((byte)(43)))), ((int)(((byte)(55)))));
+            this.glassButton24.Size = new System.Drawing.Size(132, 31);
+            this.glassButton24.TabIndex = 3;
+            this.glassButton24.Text = "خروج";
+            this.glassButton24.Click += new System.EventHandler(this.glassButton24_Click);
+            // 
+            // frmAbout
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(23)))), ((int)(((byte)(21)))), ((int)(((byte)(32)))));
+            this.ClientSize = new System.Drawing.Size(460, 220);
+            this.Controls.Add(this.glassButton24);
+            this.Controls.Add(this.lblVersion);
+            this.Controls.Add(this.lblName);
+            this.Controls.Add(this.lblTitel);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.None;
+            this.Name = "frmAbout";
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "درباره نرم افزار";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private DevComponents.DotNetBar.LabelX lblTitel;
+        private DevComponents.DotNetBar.LabelX lblName;
+        private DevComponents.DotNetBar.LabelX lblVersion;
+        private Glass.GlassButton glassButton24;
+    }
+}
