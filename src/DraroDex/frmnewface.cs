@@ -463,7 +463,7 @@ namespace DraroDex
 
         private void button21_Click(object sender, EventArgs e)
         {
-            Formss.Rem1.frmSagemS2000 fr = new Formss.Rem1.frmSagemS2000();
+            Formss.Remap.frmRemapSagem fr = new Formss.Remap.frmRemapSagem();
             this.Hide();
             fr.ShowDialog();
 
@@ -479,7 +479,7 @@ namespace DraroDex
             {
                 if (KeyInterneti.selected == 1)
                 {
-                    Formss.Rem1.frmRimapvaleos2000 f = new Formss.Rem1.frmRimapvaleos2000();
+                    Formss.Remap.Valeo.frmRemapValeos2000 f = new Formss.Remap.Valeo.frmRemapValeos2000();
                     this.Hide();
                     f.ShowDialog();
 
@@ -513,7 +513,7 @@ namespace DraroDex
             {
                 if (KeyInterneti.selected == 1)
                 {
-                    Formss.Rem1.frmRsimense frm = new Formss.Rem1.frmRsimense();
+                    Formss.Remap.Simense.frmRemapSimenseee frm = new Formss.Remap.Simense.frmRemapSimenseee();
                     this.Hide();
                     frm.ShowDialog();
 
@@ -536,7 +536,7 @@ namespace DraroDex
             {
                 if (KeyInterneti.selected == 1)
                 {
-                    Formss.Rem1.frmRme745 fr = new Formss.Rem1.frmRme745();
+                    Formss.Remap.Bocsh.frmRemapME745 fr = new Formss.Remap.Bocsh.frmRemapME745();
                     this.Hide();
                     fr.ShowDialog();
 
@@ -549,7 +549,7 @@ namespace DraroDex
                 }
                 else if (KeyInterneti.selected == 3)
                 {
-                    Formss.Rem1.frmRme744 fr = new Formss.Rem1.frmRme744();
+                    Formss.Remap.Bocsh.frmRemapME744 fr = new Formss.Remap.Bocsh.frmRemapME744();
                     this.Hide();
                     fr.ShowDialog();
 
@@ -557,7 +557,7 @@ namespace DraroDex
                 }
                 else if (KeyInterneti.selected == 4)
                 {
-                    Formss.Rem1.frmRme17 fr = new Formss.Rem1.frmRme17();
+                    Formss.Remap.Bocsh.frmRemapME17 fr = new Formss.Remap.Bocsh.frmRemapME17();
                     this.Hide();
                     fr.ShowDialog();
 
@@ -582,7 +582,7 @@ namespace DraroDex
                 }
                 else if (KeyInterneti.selected == 8)
                 {
-                    Formss.Rem1.frmRmp52 fr = new Formss.Rem1.frmRmp52();
+                    Formss.Remap.Bocsh.frmRemapMP52 fr = new Formss.Remap.Bocsh.frmRemapMP52();
                     this.Hide();
                     fr.ShowDialog();
 
