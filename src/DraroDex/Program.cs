@@ -19,6 +19,9 @@ namespace DraroDex
                 FMessegeBox.FarsiMessegeBox.Show("قفل سخت افزاری پیدا نشد!!!", "پیام", FMessegeBox.FMessegeBoxButtons.OK, FMessegeBox.FMessegeBoxIcons.Error);
                 return;
             }
+            // The code does not say where KeyInterneti.dataTinyKey (the purchase letters that every
+            // section checks) comes from once a key answers, and none is invented here.
+            Application.Run(new frmnewface());
         }
     }
 }

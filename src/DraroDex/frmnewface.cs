@@ -16,6 +16,77 @@ namespace DraroDex
 {
     public partial class frmnewface : Form
     {
+        /// <summary>The screen shown in panelChildForm; openChildForm closes it before showing the next.</summary>
+        private Form activeForm = null;
+
+        public frmnewface()
+        {
+            InitializeComponent();
+        }
+
+        /// <summary>Shows the given sub-menu and hides the others; a second click on its group hides it.</summary>
+        private void showSubMenu(Panel subMenu)
+        {
+            bool show = !subMenu.Visible;
+            foreach (Control c in panelSideMenu.Controls)
+                if (c is Panel)
+                    c.Visible = false;
+            subMenu.Visible = show;
+        }
+
+        /// <summary>Closes the screen shown before and shows the given one inside panelChildForm.</summary>
+        private void openChildForm(Form childForm)
+        {
+            if (activeForm != null)
+                activeForm.Close();
+            activeForm = childForm;
+            childForm.TopLevel = false;
+            childForm.FormBorderStyle = FormBorderStyle.None;
+            childForm.Dock = DockStyle.Fill;
+            panelChildForm.Controls.Add(childForm);
+            childForm.BringToFront();
+            childForm.Show();
+        }
+
+        private void button1_Click(object sender, EventArgs e)
+        {
+            showSubMenu(panelPinOutSubMenu);
+        }
+
+        private void button2_Click(object sender, EventArgs e)
+        {
+            showSubMenu(panelEcuSubMenu);
+        }
+
+        private void button3_Click(object sender, EventArgs e)
+        {
+            showSubMenu(panelRemapSubMenu);
+        }
+
+        private void button4_Click(object sender, EventArgs e)
+        {
+            showSubMenu(panelRemap2SubMenu);
+        }
+
+        private void button5_Click(object sender, EventArgs e)
+        {
+            showSubMenu(panelRemap3SubMenu);
+        }
+
+        private void button6_Click(object sender, EventArgs e)
+        {
+            showSubMenu(panelMapSubMenu);
+        }
+
+        private void button8_Click(object sender, EventArgs e)
+        {
+            showSubMenu(panelDumpSubMenu);
+        }
+
+        private void button9_Click(object sender, EventArgs e)
+        {
+            showSubMenu(panelLinkSubMenu);
+        }
 
         private void button7_Click(object sender, EventArgs e)
         {
@@ -792,6 +863,314 @@ namespace DraroDex
         {
             Formss.Remap3.frmMissfire frm = new Formss.Remap3.frmMissfire();
             openChildForm(frm);
+        }
+
+        private void button10_Click(object sender, EventArgs e)
+        {
+            Formss.ECU.frmEcuBoschR frm = new Formss.ECU.frmEcuBoschR();
+            frm.ShowDialog();
+
+            switch (KeyInterneti.selected)
+            {
+                case 1: // ME7.4.5: no repair screen
+                    break;
+                case 2:
+                    openChildForm(new Formss.ECU.Bosch.frmBoschm744());
+                    break;
+                case 3: // ME7.4.4: no repair screen
+                    break;
+                case 4: // ME17.9.71: no repair screen
+                    break;
+                case 5:
+                    openChildForm(new Formss.ECU.Bosch.frmbosch749());
+                    break;
+                case 6:
+                    openChildForm(new Formss.ECU.Bosch.frmBosch7971());
+                    break;
+            }
+
+            KeyInterneti.selected = 0;
+        }
+
+        private void button11_Click(object sender, EventArgs e)
+        {
+            Formss.ECU.frmEcuSimenseR frm = new Formss.ECU.frmEcuSimenseR();
+            frm.ShowDialog();
+
+            switch (KeyInterneti.selected)
+            {
+                case 1:
+                    openChildForm(new Formss.ECU.Simense.frmSimenseTak());
+                    break;
+                case 2: // زیمنس دوگانه: no repair screen
+                    break;
+                case 3:
+                    openChildForm(new Formss.ECU.Simense.frmSimenseCGE());
+                    break;
+                case 4: // LZNF: no repair screen
+                    break;
+                case 5: // CGD: no repair screen
+                    break;
+                case 6:
+                    openChildForm(new Formss.ECU.Simense.frmSimenseCix48());
+                    break;
+            }
+
+            KeyInterneti.selected = 0;
+        }
+
+        private void button12_Click(object sender, EventArgs e)
+        {
+            Formss.ECU.frmEcuSsatR frm = new Formss.ECU.frmEcuSsatR();
+            frm.ShowDialog();
+
+            switch (KeyInterneti.selected)
+            {
+                case 1:
+                    openChildForm(new Formss.ECU.SSAT.frmSsatIk());
+                    break;
+            }
+
+            KeyInterneti.selected = 0;
+        }
+
+        private void button13_Click(object sender, EventArgs e)
+        {
+            Formss.ECU.frmEcuVaSagemR frm = new Formss.ECU.frmEcuVaSagemR();
+            frm.ShowDialog();
+
+            switch (KeyInterneti.selected)
+            {
+                case 1:
+                    openChildForm(new Formss.ECU.Sagem.frmSL96());
+                    break;
+                case 2:
+                    openChildForm(new Formss.ECU.frmSagem());
+                    break;
+                case 3: // J34: no repair screen
+                    break;
+                case 4:
+                    openChildForm(new Formss.ECU.Valeo.frmValeoSax500());
+                    break;
+                case 5:
+                    openChildForm(new Formss.ECU.Valeo.frmValeoS2000());
+                    break;
+            }
+
+            KeyInterneti.selected = 0;
+        }
+
+        private void button14_Click(object sender, EventArgs e)
+        {
+            Formss.ECU.frmMulltiR frm = new Formss.ECU.frmMulltiR();
+            frm.ShowDialog();
+
+            switch (KeyInterneti.selected)
+            {
+                case 1:
+                    openChildForm(new Formss.ECU.Mullti.frmBsiR());
+                    break;
+                case 2:
+                    openChildForm(new Formss.ECU.Mullti.frmCome2000());
+                    break;
+                case 3: // FCM ECO MUX-FAM: no repair screen
+                    break;
+                case 4: // BSM (BM34): no repair screen
+                    break;
+                case 5: // BSM Delphi: no repair screen
+                    break;
+                case 6:
+                    openChildForm(new Formss.ECU.Mullti.frmCcn());
+                    break;
+            }
+
+            KeyInterneti.selected = 0;
+        }
+
+        private void button16_Click(object sender, EventArgs e)
+        {
+            Formss.ECU.EasyU.frmEcuEasyU frm = new Formss.ECU.EasyU.frmEcuEasyU();
+            openChildForm(frm);
+        }
+
+        private void button17_Click(object sender, EventArgs e)
+        {
+            Formss.ECU.Maw.frmMaw frm = new Formss.ECU.Maw.frmMaw();
+            openChildForm(frm);
+        }
+
+        private void button18_Click(object sender, EventArgs e)
+        {
+            Formss.Remap.Bocsh.frmRemapME7411 frm = new Formss.Remap.Bocsh.frmRemapME7411();
+            openChildForm(frm);
+        }
+
+        private void button24_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.MOTOR._206.frm206BoschMe17 frm = new Formss.PinOut2.MOTOR._206.frm206BoschMe17();
+            openChildForm(frm);
+        }
+
+        private void button30_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.MOTOR._206.frm206EasyU frm = new Formss.PinOut2.MOTOR._206.frm206EasyU();
+            openChildForm(frm);
+        }
+
+        private void button31_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.MOTOR._206.frm206Maw frm = new Formss.PinOut2.MOTOR._206.frm206Maw();
+            openChildForm(frm);
+        }
+
+        private void button32_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.MOTOR._206.frm206Tu5744 frm = new Formss.PinOut2.MOTOR._206.frm206Tu5744();
+            openChildForm(frm);
+        }
+
+        private void button33_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.MOTOR.frm206SdJ35 frm = new Formss.PinOut2.MOTOR.frm206SdJ35();
+            openChildForm(frm);
+        }
+
+        private void button36_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.MOTOR._405Pars.frm405ParsSsatBifuel frm = new Formss.PinOut2.MOTOR._405Pars.frm405ParsSsatBifuel();
+            openChildForm(frm);
+        }
+
+        private void button37_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.MOTOR._405Pars.frmSl96 frm = new Formss.PinOut2.MOTOR._405Pars.frmSl96();
+            openChildForm(frm);
+        }
+
+        private void button38_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.MOTOR.Pride.frmPrideOmvl frm = new Formss.PinOut2.MOTOR.Pride.frmPrideOmvl();
+            openChildForm(frm);
+        }
+
+        private void button39_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.MOTOR.Pride.frmPridePrins frm = new Formss.PinOut2.MOTOR.Pride.frmPridePrins();
+            openChildForm(frm);
+        }
+
+        private void button40_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.MOTOR.Pride.frmPrideSimenseBifuelE4 frm = new Formss.PinOut2.MOTOR.Pride.frmPrideSimenseBifuelE4();
+            openChildForm(frm);
+        }
+
+        private void button41_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.MOTOR.Rio.frmRio frm = new Formss.PinOut2.MOTOR.Rio.frmRio();
+            openChildForm(frm);
+        }
+
+        private void button42_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.MOTOR.Samanad.frmSamandEf7Bifuel frm = new Formss.PinOut2.MOTOR.Samanad.frmSamandEf7Bifuel();
+            openChildForm(frm);
+        }
+
+        private void button44_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.MOTOR.Nissan.frnNissanBoschDisel frm = new Formss.PinOut2.MOTOR.Nissan.frnNissanBoschDisel();
+            openChildForm(frm);
+        }
+
+        private void button45_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.ABS.frmPrideBoschAbs frm = new Formss.PinOut2.ABS.frmPrideBoschAbs();
+            openChildForm(frm);
+        }
+
+        private void button46_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.ABS.frmPrideContinentalTosAbs frm = new Formss.PinOut2.ABS.frmPrideContinentalTosAbs();
+            openChildForm(frm);
+        }
+
+        private void button47_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.ABS.frmPrideMandoMGH60ABS frm = new Formss.PinOut2.ABS.frmPrideMandoMGH60ABS();
+            openChildForm(frm);
+        }
+
+        private void button48_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.ABS.frmpridemgh25abs frm = new Formss.PinOut2.ABS.frmpridemgh25abs();
+            openChildForm(frm);
+        }
+
+        private void button49_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.ABS.frmSamandMandoABS frm = new Formss.PinOut2.ABS.frmSamandMandoABS();
+            openChildForm(frm);
+        }
+
+        private void button50_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.IMMO.frm405ValeoImmo frm = new Formss.PinOut2.IMMO.frm405ValeoImmo();
+            openChildForm(frm);
+        }
+
+        private void button51_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.IMMO.frm744Immo frm = new Formss.PinOut2.IMMO.frm744Immo();
+            openChildForm(frm);
+        }
+
+        private void button52_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.IMMO.frmRunnaMuxImmo frm = new Formss.PinOut2.IMMO.frmRunnaMuxImmo();
+            openChildForm(frm);
+        }
+
+        private void button53_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut2.IMMO.frmSaatImmo frm = new Formss.PinOut2.IMMO.frmSaatImmo();
+            openChildForm(frm);
+        }
+
+        private void button58_Click(object sender, EventArgs e)
+        {
+            Formss.Mapp.frmMapMotor frm = new Formss.Mapp.frmMapMotor();
+            openChildForm(frm);
+        }
+
+        private void button59_Click(object sender, EventArgs e)
+        {
+            Formss.Mapp.frmOtherMap frm = new Formss.Mapp.frmOtherMap();
+            openChildForm(frm);
+        }
+
+        private void button60_Click(object sender, EventArgs e)
+        {
+            Formss.PinOut.frmFiusBox frm = new Formss.PinOut.frmFiusBox();
+            openChildForm(frm);
+        }
+
+        private void button61_Click(object sender, EventArgs e)
+        {
+            Formss.Dump.frmDumpFlashEcu frm = new Formss.Dump.frmDumpFlashEcu();
+            frm.ShowDialog();
+        }
+
+        private void button100_Click(object sender, EventArgs e)
+        {
+            Formss.Dump.frmDumpRemapChini frm = new Formss.Dump.frmDumpRemapChini();
+            frm.ShowDialog();
+        }
+
+        private void button101_Click(object sender, EventArgs e)
+        {
+            Formss.Dump.frmDupmRemapIrani frm = new Formss.Dump.frmDupmRemapIrani();
+            frm.ShowDialog();
         }
     }
 }
