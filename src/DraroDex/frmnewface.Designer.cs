@@ -1231,7 +1231,7 @@ namespace DraroDex
             this.button29.Name = "button29";
             this.button29.Size = new System.Drawing.Size(233, 35);
             this.button29.TabIndex = 4;
-            this.button29.Text = "ریمپ DTC";
+            this.button29.Text = "حذف DTC";
             this.button29.UseVisualStyleBackColor = true;
             this.button29.Click += new System.EventHandler(this.button29_Click);
             // 
@@ -1324,7 +1324,7 @@ namespace DraroDex
             this.button34.Name = "button34";
             this.button34.Size = new System.Drawing.Size(233, 35);
             this.button34.TabIndex = 1;
-            this.button34.Text = "توربو 7.4.9";
+            this.button34.Text = "ریمپ ایسیو 7.4.9 توربو";
             this.button34.UseVisualStyleBackColor = true;
             this.button34.Click += new System.EventHandler(this.button34_Click);
             // 
@@ -1338,7 +1338,7 @@ namespace DraroDex
             this.button70.Name = "button70";
             this.button70.Size = new System.Drawing.Size(233, 35);
             this.button70.TabIndex = 2;
-            this.button70.Text = "کات آف";
+            this.button70.Text = "تغییر کات آف";
             this.button70.UseVisualStyleBackColor = true;
             this.button70.Click += new System.EventHandler(this.button70_Click_1);
             // 
@@ -1464,7 +1464,7 @@ namespace DraroDex
             this.button79.Name = "button79";
             this.button79.Size = new System.Drawing.Size(233, 35);
             this.button79.TabIndex = 11;
-            this.button79.Text = "دما";
+            this.button79.Text = "تغییر دما";
             this.button79.UseVisualStyleBackColor = true;
             this.button79.Click += new System.EventHandler(this.button79_Click);
             // 
