@@ -567,6 +567,7 @@ namespace DraroDex
                     openChildForm(frm);
                 }
             }
+            KeyInterneti.selected = 0;
         }
 
         private void button64_Click(object sender, EventArgs e)
@@ -596,6 +597,7 @@ namespace DraroDex
                     openChildForm(frm);
                 }
             }
+            KeyInterneti.selected = 0;
         }
 
         private void button19_Click(object sender, EventArgs e)
@@ -721,6 +723,7 @@ namespace DraroDex
                     openChildForm(fmr);
                 }
             }
+            KeyInterneti.selected = 0;
         }
 
         private void button54_Click(object sender, EventArgs e)

@@ -116,6 +116,18 @@ namespace DraroDex.Tests
         }
 
         [Fact]
+        public void ChooserLeftByItsExitButton_OpensNothingChosenBefore()
+        {
+            KeyInterneti.dataTinyKey = "FMLBYP";
+            var form = new frmnewface();
+            form.Show();
+            var shown = Dialogs.Run(() => { Dialogs.Click(form, "button3"); Dialogs.Click(form, "button20"); Dialogs.Click(form, "button1"); Dialogs.Click(form, "button7"); },
+                f => { Dialogs.Click(f, f is frmRvaleoMain ? "glassButton3" : "glassButton24"); return f.GetType(); });
+            form.Close();
+            Assert.Equal(new[] { typeof(frmRvaleoMain), typeof(DraroDex.Formss.PinOut2.frmKMPinout) }, shown.Select(o => (Type)o.Detail));
+        }
+
+        [Fact]
         public void SettingsButtons_OpenTheirForms()
         {
             var form = new frmnewface();
