@@ -13,8 +13,7 @@ namespace DraroDex.Formss.Setting
         {
             InitializeComponent();
             Assembly assembly = typeof(frmAbout).Assembly;
-            AssemblyProductAttribute product = (AssemblyProductAttribute)Attribute.GetCustomAttribute(assembly, typeof(AssemblyProductAttribute));
-            lblName.Text = "نام نرم افزار : " + (product != null ? product.Product : assembly.GetName().Name);
+            lblName.Text = "نام نرم افزار : " + assembly.GetCustomAttribute<AssemblyProductAttribute>().Product;
             lblVersion.Text = "نسخه : " + assembly.GetName().Version;
         }
 
