@@ -10,6 +10,9 @@ namespace FMessegeBox
 
     public static class FarsiMessegeBox
     {
+        // Mono makes the dialog under a box its owner and never disposes the box: once both are garbage, their finalizers lay the dead dialog out and end the process.
+        private static readonly Form owner = new Form();
+
         public static DialogResult Show(string text)
         {
             return Show(text, "", FMessegeBoxButtons.OK, FMessegeBoxIcons.None);
@@ -26,8 +29,10 @@ namespace FMessegeBox
             else if (icon == FMessegeBoxIcons.Warning || icon == FMessegeBoxIcons.Exclamation) picture = MessageBoxIcon.Warning;
             else if (icon == FMessegeBoxIcons.Error || icon == FMessegeBoxIcons.Hand || icon == FMessegeBoxIcons.Stop || icon == FMessegeBoxIcons.Rejected) picture = MessageBoxIcon.Error;
             else if (icon == FMessegeBoxIcons.Question) picture = MessageBoxIcon.Question;
-            return MessageBox.Show(text, caption, shown, picture, MessageBoxDefaultButton.Button1,
+            DialogResult pressed = MessageBox.Show(owner, text, caption, shown, picture, MessageBoxDefaultButton.Button1,
                 MessageBoxOptions.RightAlign | MessageBoxOptions.RtlReading);
+            foreach (Form box in owner.OwnedForms) if (!box.Visible) box.Dispose();
+            return pressed;
         }
     }
 }

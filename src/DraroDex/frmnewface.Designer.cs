@@ -125,6 +125,7 @@ namespace DraroDex
             this.Hide();
             DraroDex.Formss.Setting.frmRegsitery P = new DraroDex.Formss.Setting.frmRegsitery();
             P.ShowDialog();
+            this.Show();
         }
 
         private void button97_Click(object sender, EventArgs e)

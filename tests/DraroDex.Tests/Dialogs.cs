@@ -21,6 +21,8 @@ namespace DraroDex.Tests
     public static class Dialogs
     {
         private static readonly List<Exception> thrown = new List<Exception>();
+        // Shared, so that a run nested in inspect leaves the form being inspected to the outer run.
+        private static readonly HashSet<Form> closing = new HashSet<Form>();
 
         static Dialogs()
         {
@@ -31,7 +33,6 @@ namespace DraroDex.Tests
         public static List<Opened> Run(Action action, Func<Form, object> inspect = null)
         {
             var opened = new List<Opened>();
-            var closing = new HashSet<Form>();
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {

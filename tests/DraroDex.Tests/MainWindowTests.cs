@@ -128,13 +128,14 @@ namespace DraroDex.Tests
         }
 
         [Fact]
-        public void SettingsButtons_OpenTheirForms()
+        public void SettingsButtons_OpenTheirForms_AndShowTheMainWindowAgain()
         {
             var form = new frmnewface();
             form.Show();
             Dialogs.Click(form, "button90");
             var buttons = new[] { 91, 82, 83, 84, 85, 86, 87, 88, 89, 93, 94, 95, 96, 98 };
             var shown = Dialogs.Run(() => { foreach (int n in buttons) Dialogs.Click(form, "button" + n); }, f => f.GetType());
+            Assert.True(form.Visible);
             form.Close();
             var pay = typeof(frmZarinPalPay);
             Assert.Equal(new[] { pay, pay, pay, pay, pay, pay, pay, pay, pay, typeof(frmAbout), typeof(frmnoevorood),

@@ -1,3 +1,4 @@
+using System;
 using System.Configuration;
 using System.Linq;
 using System.Windows.Forms;
@@ -46,6 +47,31 @@ namespace DraroDex.Tests
                 settings["password"] = old;
                 settings.Save();
             }
+        }
+
+        [Fact]
+        public void ChangePassFromTheMainWindow_WrongPassword_LeavesTheClosedScreenNoBox_AndOutlivesCollections()
+        {
+            var form = new frmnewface();
+            form.Show();
+            Dialogs.Click(form, "button90");
+            var shown = Dialogs.Run(() => Dialogs.Click(form, "button96"), f =>
+            {
+                Dialogs.Find(f, "txtOldPass").Text = Settings()["password"] + "x";
+                return Dialogs.Run(() => Dialogs.Click(f, "glassButton1")).Single().Message;
+            });
+            Assert.Equal("رمز عبور فعلی اشتباه است!!!", Assert.Single(shown).Detail);
+            // A box the closed screen still owns lays that screen out, with its fonts already finalized, when both are collected.
+            Assert.Empty(shown[0].Form.OwnedForms);
+            shown = null;
+            for (int i = 0; i < 3; i++)
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+            }
+            var about = Dialogs.Run(() => Dialogs.Click(form, "button93"));
+            form.Close();
+            Assert.IsType<frmAbout>(Assert.Single(about).Form);
         }
 
         [Fact]
