@@ -200,11 +200,15 @@ namespace DraroDex.Formss.Dump
                         }
                     }
                 }
-                catch (Exception)
+                catch (Exception ex) when (ex is System.Net.NetworkInformation.PingException || ex is System.Net.Sockets.SocketException)
                 {
-                    // Any exception raised in the try block shows this message, including decrypt,
-                    // copy and delete failures.
+                    // A failed ping shows this message (Mono throws a SocketException when the host does not resolve).
                     System.Windows.Forms.MessageBox.Show("اینترنت سیستم خود را چک نمایید, برای استفاده از این بخش اینترنت مورد نیاز می باشد!!");
+                }
+                catch (Exception ex)
+                {
+                    // Decrypt, copy, delete and database failures show their own message.
+                    System.Windows.Forms.MessageBox.Show(ex.Message);
                 }
             }
         }
