@@ -78,6 +78,7 @@ namespace DraroDex.Formss.Dump
                 info.saveFileDialog1 = new SaveFileDialog();
                 info.saveFileDialog1.DefaultExt = "bin";
                 info.saveFileDialog1.Filter = "Dump|*.bin";
+                info.saveFileDialog1.RestoreDirectory = true;
                 info.fileName = "";
                 string itemText = listBox1.GetItemText(listBox1.SelectedItem);
                 if (info.saveFileDialog1.ShowDialog() == DialogResult.OK)
