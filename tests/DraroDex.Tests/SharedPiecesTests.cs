@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using DraroDex.Formss.PDF;
 using DraroDex.GlobalClass;
 using DraroDex.Formss.PinOut2;
+using DraroDex.Formss.PinOut2.ABS;
 using DraroDex.Formss.PinOut2.MOTOR._206;
 using Xunit;
 
@@ -76,6 +77,19 @@ namespace DraroDex.Tests
             Assert.Single(shown);
             Assert.IsNotType<frmpinoutViewer>(shown[0].Form);
             Assert.Contains("خریداری", shown[0].Message);
+        }
+
+        [Fact]
+        public void PinOutScreen_BothEndsOfAWire_NameTheSamePins()
+        {
+            KeyInterneti.dataTinyKey = "FMLBYP";
+            var form = new frmSamandMandoABS();
+            form.Show();
+            var shown = Dialogs.Run(() => { Dialogs.Click(form, "glassButton1"); Dialogs.Click(form, "glassButton9"); },
+                f => Dialogs.Find(f, "txtMatn").Text);
+            form.Close();
+            Assert.Contains("پایه 19 متصل به پایه 1 سنسور چرخ عقب چپ", (string)shown[0].Detail);
+            Assert.Contains("پایه 1 متصل به پایه 19 کامپیوتر ABS", (string)shown[1].Detail);
         }
 
         [Fact]

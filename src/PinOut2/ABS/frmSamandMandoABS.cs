@@ -137,7 +137,7 @@ namespace DraroDex.Formss.PinOut2.ABS
 		{
 			Button button = sender as Button;
 			KeyInterneti.buttonname = button.Text + " - " + this.lblTitel.Text;
-			KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 33 کامپیوتر ABS\r\nپایه 2 متصل به پایه 32 کامپیوتر ABS\r\n";
+			KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 19 کامپیوتر ABS\r\nپایه 2 متصل به پایه 32 کامپیوتر ABS\r\n";
 			this.faalsazi();
 		}
 
