@@ -95,8 +95,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
         {
             Button i = sender as Button;
             KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
-            KeyInterneti.matnNaghshe = "پایه A1 و B3 و A4 متصل به منفی بدنه" + "\r\n" + "پایه B2 متصل به پایه A5رله صندلی گرمکن و پایه B2 سوئیچ شیشه عقب چپ" + "\r\n" +
-                "پایه B4 متصل به پایه 2 موتور شیشه بالابر عقب چپ" + "\r\n";
+            KeyInterneti.matnNaghshe = "پایه A1 و B3 و A4 متصل به منفی بدنه" + "\r\n" + "پایه B2 متصل به پایه A5رله صندلی گرمکن و پایه B2 سوئیچ شیشه عقب چپ" + "\r\n" + "پایه B1 متصل به پایه 1 موتور شیشه بالابر عقب راست" + "\r\n" +
+                "پایه B4 متصل به پایه 2 موتور شیشه بالابر عقب راست" + "\r\n";
             faalsazi();
         }
 
