@@ -139,6 +139,7 @@ namespace DraroDex.Formss.Dump
                         var saveFileDialog1 = new SaveFileDialog();
                         saveFileDialog1.DefaultExt = "bin";
                         saveFileDialog1.Filter = "Dump|.bin";
+                        saveFileDialog1.RestoreDirectory = true;
                         string fileName = "";
                         // Cancelling the dialog writes nothing.
                         if (saveFileDialog1.ShowDialog() == DialogResult.OK)

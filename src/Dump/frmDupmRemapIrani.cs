@@ -65,6 +65,7 @@ namespace DraroDex.Formss.Dump
             file.saveFileDialog1 = new SaveFileDialog();
             file.saveFileDialog1.DefaultExt = "bin";
             file.saveFileDialog1.Filter = "Dump|*.bin";
+            file.saveFileDialog1.RestoreDirectory = true;
             file.fileName = "";
             var dupm = listBox1.GetItemText(listBox1.SelectedItem);
 

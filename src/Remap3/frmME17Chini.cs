@@ -109,6 +109,7 @@ namespace DraroDex.Formss.Remap3
                 var saveFileDialog1 = new SaveFileDialog();
                 saveFileDialog1.DefaultExt = "zip";
                 saveFileDialog1.Filter = "Dump|.zip";
+                saveFileDialog1.RestoreDirectory = true;
                
                 string fileName = @"Remap3\ME17CH\Dump-Maplist\maplist.tb";
               

@@ -187,6 +187,7 @@ namespace DraroDex.Formss.Remap3 {
         var saveFileDialog1 = new SaveFileDialog {
           DefaultExt = "zip",
           Filter = "Dump|.zip",
+          RestoreDirectory = true,
         };
         var fileName = @"Remap3\mm\MapList-Dump\maplist.tb";
         if (saveFileDialog1.ShowDialog() == DialogResult.OK) {
