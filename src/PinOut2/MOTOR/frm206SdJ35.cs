@@ -64,12 +64,12 @@ namespace DraroDex.Formss.PinOut2.MOTOR
         {
             // The sender is cast to Button, so this handler must stay attached only to controls
             // that derive from Button. Any other control throws InvalidCastException on click.
-            Button i = (Button)sender;
+            Button button = (Button)sender;
 
             // The title joins the pressed button's text with the form label. For example, "انژکتور
             // گاز 3" and "206 SD ایسیو J35" give "انژکتور گاز 3 - 206 SD ایسیو J35". Editing a
             // button's Text in the designer therefore changes the shown title too.
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // This is a verbatim string, so its line breaks are part of the text and each entry
             // ends with a newline. The continuation lines start at column 0 because any
             // indentation would end up in the displayed text.
@@ -83,8 +83,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton19_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // This is the 3-pin variant of the 2-pin coolant sensor entry. Its extra pin is listed
             // explicitly rather than dropped.
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه CPA3 کامپیوتر خودرو
@@ -98,8 +98,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton3_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه M1F2 کامپیوتر خودرو
 پایه 2 متصل به پایه M1F1 کامپیوتر خودرو
 پایه 3 متصل به پایه M1G2 کامپیوتر خودرو
@@ -113,8 +113,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton4_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به ولتاژ BSM
 پایه 2 متصل به پایه M1B2 کامپیوتر خودرو
 ";
@@ -125,8 +125,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton5_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به BSM
 پایه 2 متصل به پایه M1J4 و CPF4 کامپیوتر خودرو
 ";
@@ -137,8 +137,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton10_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه M1C1 کامپیوتر خودرو
 پایه 2 متصل به پایه M1D1 کامپیوتر خودرو
 ";
@@ -149,8 +149,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton6_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به ولتاژ BSM
 پایه 2 متصل به پایه M2F4 کامپیوتر خودرو
 ";
@@ -161,8 +161,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton8_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به ولتاژ BSM
 پایه 2 متصل به پایه M2F2 کامپیوتر خودرو
 ";
@@ -173,8 +173,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton7_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به ولتاژBSM
 پایه 2 متصل به پایه M2F3 کامپیوتر خودرو
 ";
@@ -185,8 +185,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton9_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به ولتاژ BSM
 پایه 2 متصل به پایه M2F1 کامپیوتر خودرو
 ";
@@ -197,8 +197,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton2_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // Only pins that have a connection are listed, so the numbers can skip. Here pins 2
             // and 3 are left out.
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه CPH2 کامپیوتر خودرو
@@ -211,8 +211,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton14_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه CPH2 کامپیوتر خودرو
 پایه 4 متصل به پایه CPH3 کامپیوتر خودرو
 ";
@@ -223,8 +223,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton25_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه CPH2 کامپیوتر خودرو
 پایه 4 متصل به پایه CPG4 کامپیوتر خودرو
 ";
@@ -235,8 +235,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton15_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه CPH2کامپیوتر خودرو
 پایه 4 متصل به پایه CPH4 کامپیوتر خودرو
 ";
@@ -247,8 +247,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton11_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // This is a single-line entry with no trailing newline, unlike the other pin lists.
             KeyInterneti.matnNaghshe = @"پایه های M1L1 و M1L2 و M1M1 کامپیوتر خودرو متصل به منفی بدنه";
 
@@ -258,8 +258,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton20_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه CPG1 کامپیوتر خودرو
 پایه 2 متصل به پایه CPG2کامپیوتر خودرو
 پایه 3 متصل به پایه CPC4 کامپیوتر خودرو
@@ -274,8 +274,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton16_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 2 متصل به پایه M2C3 کامپیوتر خودرو
 پایه 5 متصل به ولتاژ BSM
 ";
@@ -286,8 +286,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton21_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1و5 متصل به پایه 2 شیربرقی روی تانک گاز و پایه 1 شیربرقی روی ریگلاتور و BSM
 پایه 2 متصل به پایه M1C4 کامپیوتر خودرو
 پایه 3 متصل به پایه M1M2 کامپیوتر خودرو
@@ -299,8 +299,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton22_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به ولتاژ BSM
 پایه 2 متصل به پایه M2G4 کامپیوتر خودرو
 پایه 3 متصل به پایه M2D1کامپیوتر خودرو
@@ -313,8 +313,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton23_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به ولتاژ BSM
 پایه 2 متصل به پایه M2G2 کامپیوتر خودرو
 پایه 3 متصل به پایه M2C1 کامپیوتر خودرو
@@ -327,8 +327,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton12_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه M2A4 کامپیوتر خودرو
 پایه 2 متصل به پایه M2A3 کامپیوتر خودرو
 ";
@@ -339,8 +339,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton13_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه CPF3 کامپیوتر خودرو
 پایه 2 متصل به منفی بدنه
 ";
@@ -351,8 +351,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton17_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه M1D2 کامپیوتر خودرو
 پایه 2 متصل به پایه M1D1 کامپیوتر خودرو
 پایه 3 متصل به پایه M1D3 کامپیوتر خودرو
@@ -364,8 +364,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton18_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه CPE2 کامپیوتر خودرو
 پایه 2 متصل به پایه CPE1 کامپیوتر خودرو
 پایه 3 متصل به پایه CPE3 کامپیوتر خودرو
@@ -378,8 +378,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton31_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه CPD3 کامپیوتر خودرو
 پایه 2 متصل به پایه CPD1 کامپیوتر خودرو
 پایه 3 متصل به پایه CPD2 کامپیوتر خودرو
@@ -392,8 +392,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton30_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه M1F2 کامپیوتر خودرو
 پایه 2 متصل به پایه M1F1 کامپیوتر خودرو
 پایه 3 متصل به پایه M1G2 کامپیوتر خودرو
@@ -406,8 +406,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton29_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه M1A3 کامپیوتر خودرو
 پایه 3 متصل به پایه M1C2 کامپیوتر خودرو
 ";
@@ -418,8 +418,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton28_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به ولتاژ BSM
 پایه 2 متصل به پایه M1M4 کامپیوتر خودرو
 ";
@@ -430,8 +430,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton27_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه M2G2 کامپیوتر خودرو
 پایه 2 متصل به ولتاژ BSM
 ";
@@ -442,8 +442,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton26_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه M2H3 کامپیوتر خودرو
 پایه 2 متصل به پایه M2H4 کامپیوتر خودرو
 پایه 3 متصل به پایه CPF1 و CPF2 کامپیوتر خودرو
@@ -456,8 +456,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton33_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به ولتاژ BSM
 پایه 2 متصل به منفی بدنه
 ";
@@ -468,8 +468,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR
 
         private void glassButton32_Click(System.Object sender, System.EventArgs e)
         {
-            Button i = (Button)sender;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه CPB3 کامپیوتر خودرو
 پایه 2 متصل به پایه CPB4 کامپیوتر خودرو
 ";

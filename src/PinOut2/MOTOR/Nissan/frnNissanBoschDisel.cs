@@ -85,13 +85,13 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
         private void glassButton2_Click(object sender, EventArgs e)
         {
             // The handler relies on being wired only to Button-derived controls. `as` yields null
-            // for anything else, and o.Text would then throw.
-            Button o = sender as Button;
+            // for anything else, and button.Text would then throw.
+            Button button = sender as Button;
             // Both KeyInterneti fields are static and are assigned before faalsazi. That way they
             // already hold this part's values when the dialog opens, and they keep them after this
             // form closes, even when the section was not bought. Example: the button "سنسور دمای
             // آب" under the title "نیسان بوش دیزل" gives "سنسور دمای آب - نیسان بوش دیزل".
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             // One pin or connection per line, each ending in "\r\n", the Windows line break that
             // multiline text controls expect. The same layout is used in every handler below.
@@ -106,8 +106,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton4_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 30 متصل به مثبت باتری" +
 "\r\n" +
@@ -125,8 +125,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton11_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 87 رله اصلی" +
 "\r\n" +
@@ -137,8 +137,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton6_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه A33 کامپیوتر خودرو" +
 "\r\n" +
@@ -149,8 +149,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton8_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه A31  کامپیوتر خودرو" +
 "\r\n" +
@@ -161,8 +161,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton7_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه A46 کامپیوتر خودرو" +
 "\r\n" +
@@ -173,8 +173,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton9_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه A47 کامپیوتر خودرو" +
 "\r\n" +
@@ -185,8 +185,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton10_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه A49 کامپیوتر خودرو" +
 "\r\n" +
@@ -197,8 +197,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton22_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "فیوز 10 F11 آمپر متصل به پایه 87 رله اصلی و K01 کامپیوتر خودرو" +
 "\r\n" +
@@ -213,8 +213,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton26_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "فیوز 20 F1 آمپر متصل به سوئیچ و K28 و سنسور جریان هوای ورودی" +
 "\r\n" +
@@ -225,8 +225,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton15_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 86 متصل به پایه K72 کامپیوتر خودرو" +
 "\r\n" +
@@ -239,8 +239,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton31_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه K68 کامپیوتر خودرو" +
 "\r\n" +
@@ -251,8 +251,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton5_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 30 متصل به پایه برق مثبت از جعبه فیوز دو (فیوز F14)" +
 "\r\n" +
@@ -267,8 +267,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton3_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به سوئیچ و K28 کامپیوتر خودرو" +
 "\r\n" +
@@ -285,8 +285,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton1_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه A58 کامپیوتر خودرو" +
 "\r\n" +
@@ -297,8 +297,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton12_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه A27 کامپیوتر خودرو" +
 "\r\n" +
@@ -311,8 +311,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton13_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه A08 کامپیوتر خودرو" +
 "\r\n" +
@@ -325,8 +325,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton17_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به منفی بدنه" +
 "\r\n" +
@@ -339,8 +339,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton14_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه A20 کامپیوتر خودرو" +
 "\r\n" +
@@ -353,8 +353,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton16_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
            KeyInterneti.matnNaghshe = "پایه F متصل  به پایه K17 کامپیوتر خودرو" +
 "\r\n" +
@@ -367,8 +367,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton18_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
            KeyInterneti.matnNaghshe = "پایه A متصل به پایه K58 کامپیوترخودرو" +
 "\r\n" +
@@ -380,8 +380,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton20_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
            KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 86 رله گرمکن فیلتر سوخت" +
 "\r\n" +
@@ -392,8 +392,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton19_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
            KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 87 رله اصلی" +
 "\r\n" +
@@ -404,8 +404,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton21_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
            KeyInterneti.matnNaghshe = "پایه 1 متصل به منفی بدنه" +
 "\r\n" +
@@ -416,8 +416,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton25_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
            KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه K46 کامپیوتر خودرو" +
 "\r\n" +
@@ -436,8 +436,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Nissan
 
         private void glassButton23_Click(object sender, EventArgs e)
         {
-            Button o = sender as Button;
-            KeyInterneti.buttonname = o.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
            // This text is a single line with no trailing line break.
            KeyInterneti.matnNaghshe = "پایه های K04 و K02 و K06";

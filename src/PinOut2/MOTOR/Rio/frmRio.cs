@@ -57,12 +57,12 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
         /// </summary>
         private void glassButton20_Click(object sender, EventArgs e)
         {
-            // me.Text is read without a null check, so these handlers may only be wired to
+            // button.Text is read without a null check, so these handlers may only be wired to
             // controls that cast to Button. Any other sender makes the next line throw.
-            Button me = sender as Button;
+            Button button = sender as Button;
             // The title is the button caption, " - ", then the form label. For this button it
             // gives "استپر موتور - ریو".
-            KeyInterneti.buttonname = me.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // Each wiring entry ends in "\r\n", one line per pin. The trailing "" adds nothing, so
             // the text always ends with a line break. This button's text is three lines.
             KeyInterneti.matnNaghshe = "پایه 1 متصلبه پایه 43  (B03) کامپیوتر خودرو" + "\r\n" +
@@ -74,8 +74,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton6_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname = me.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 3 رله دوبل" + "\r\n" +
                 "پایه 2 متصل به پایه 48 (B03) کامپیوتر خودرو" + "\r\n" + "";
             faalsazi();
@@ -83,8 +83,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton8_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =me.Text+" - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =button.Text+" - "+ lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 3 رله دوبل" + "\r\n" +
                 "پایه 2 متصل به پایه 47 (B03) کامپیوتر خودرو" + "\r\n" + "";
             faalsazi();
@@ -92,8 +92,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton7_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =me.Text+" - "+lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =button.Text+" - "+lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 3 رله دوبل" + "\r\n" +
                 "پایه 2 متصل به پایه 50 (B03) کامپیوتر خودرو" + "\r\n" + "";
             faalsazi();
@@ -101,8 +101,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
         
         private void glassButton9_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =me.Text+" - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =button.Text+" - "+ lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 3 رله دوبل" + "\r\n" +
                 "پایه 2 متصل به پایه 49 (B03) کامپیوتر خودرو" + "\r\n" + "";
             faalsazi();
@@ -110,8 +110,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton28_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname = me.Text+" - "+lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text+" - "+lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 2 متصل به چراغ ایموبلایزر صفحه آمپر" + "\r\n" +
                 "پایه 3 متصل به پایه 16 سوکت عیب یاب" + "\r\n" +
                 "پایه 5 متصل به پایه 9 سوکت عیب یاب" + "\r\n" +
@@ -122,8 +122,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
                
         private void glassButton11_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname = me.Text+" - "+lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text+" - "+lblTitel.Text;
             // Here each line lists several controller pins, B04 and B01 groups, instead of one pin
             // per line.
             KeyInterneti.matnNaghshe = "پایه های 27 و 29 (B04) کامپیوتر خودرو متصل به واحد کنترل ECAT" + "\r\n" +
@@ -134,8 +134,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton3_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname = me.Text+" - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text+" - "+ lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 1 انژکتورها و پایه 4 اکسیژن و پایه 3 رله اصلی و پایه 1 رله کولر" + "\r\n" +
                 "پایه 2 متصل به مثبت باتری" + "\r\n" +
                 "پایه 3 پمپ بنزین و پایه 1 سوکت عیب یاب" + "\r\n" +
@@ -145,8 +145,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton16_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =me.Text+" - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =button.Text+" - "+ lblTitel.Text;
             // Pins 1 and 2 share one line here, so this text has three lines for four pins.
             KeyInterneti.matnNaghshe = "پایه 1 و 2 متصل به باتری" + "\r\n" +
                 "پایه 3 متصل به پایه 1 انژکتورها وپایه 4 سنسوراکسیژن و پایه 1 رله کولروپایه 1 رله پمپ بنزین و پایه 1 سوکت عیب یاب" + "\r\n" +
@@ -156,8 +156,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton23_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =me.Text+" - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =button.Text+" - "+ lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 3 رله فن کندانسور" + "\r\n" +
                 "پایه 2 متصل به منفی بدنه" + "\r\n" + "";
             faalsazi();
@@ -165,8 +165,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton21_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname = me.Text+" - "+lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text+" - "+lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 1 رله پمپ بنزین" + "\r\n" +
                 "پایه 2 متصل به پایه مثبت باتری" + "\r\n" +
                 "پایه 3 متصل به پایه 2 موتور فن" + "\r\n" +
@@ -177,8 +177,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton30_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =me.Text+" - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =button.Text+" - "+ lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 3 رله اصلی" + "\r\n" +
                 "پایه 2 متصل به پایه 2 رله فن کندانسور کولر و پایه مثبت باتری" + "\r\n" +
                 "پایه 3 متصل به پایه 1 کمپرس کولر و پایه 1 رله فن کندانسور" + "\r\n" +
@@ -188,8 +188,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton22_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname = me.Text+" - "+lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text+" - "+lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 35 (B03) کامپیوتر خودرو" + "\r\n" +
                 "پایه 2 متصل به  پایه 40 (B03) کامپیوتر خودرو" + "\r\n" +
                 "پایه 3 متصل به پایه 22 (B03) کامپیوتر خودرو" + "\r\n" +
@@ -199,8 +199,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton1_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =me.Text+" - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =button.Text+" - "+ lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 15 (B04)" + "\r\n" +
                  "پایه 2 متصل به پایه 3 سوکت مشکی صفحه آمپر" + "\r\n" +
                  "پایه 3 متصل به پایه 5 (B04) کامپیوتر خودرو" + "\r\n" + "";
@@ -209,8 +209,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton12_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =me.Text+" - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =button.Text+" - "+ lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 3 رله دوبل و پایه 1 سنسور میل سوپاپ" + "\r\n" +
                  "پایه 2 متصل به پایه 20 (B04) کامپیوتر خودرو" + "\r\n" +
                  "پایه 3 متصل به پایه 10 (B04) کامپیوتر خودرو" + "\r\n" + "";
@@ -219,8 +219,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton18_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname = me.Text+" - "+lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text+" - "+lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به واحد کنترلECAT و صفحه آمپر" + "\r\n" +
                 "پایه 2 متصل به منفی بدنه" + "\r\n" +
                 "پایه 3 متصل به صفحه آمپر" + "\r\n" + "";
@@ -229,8 +229,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton31_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =me.Text + " - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =button.Text + " - "+ lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 23 (B03) کامپیوتر خودرو" + "\r\n" +
                  "پایه 2 متصل به پایه 11 (B03) کامپیوتر خودرو" + "\r\n" +
                  "پایه 3 متصل به پایه 16 (B03) کامپیوتر خودرو" + "\r\n" +
@@ -240,8 +240,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton4_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname = me.Text + " - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - "+ lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 7 (B04) کامپیوتر خودرو" + "\r\n" +
                 "پایه 2 متصل به پایه 15 (B03) کامپیوتر خودرو" + "\r\n" +
                 "پایه 3 متصل به پایه 17 (B04) کامپیوترخودرو" + "\r\n" + "";
@@ -250,8 +250,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton14_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =  me.Text+" - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =  button.Text+" - "+ lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 3 رله دوبل و پایه 1 سنسور دور موتور" + "\r\n" +
                 "پایه 2 متصل به پایه 18 (B04) کامپیوتر خودرو" + "\r\n" +
                 "پایه 3 متصل به پایه 8 (B04)کامپیوتر خودرو" + "\r\n" + "";
@@ -260,8 +260,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton29_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =me.Text + " - "+lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =button.Text + " - "+lblTitel.Text;
             // The second entry is empty, so the text is the one pin line followed by a blank line:
             // "...\r\n\r\n".
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 25 (B04) کامپیوتر خودرو" + "\r\n" +
@@ -271,8 +271,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton10_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname = me.Text+" - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text+" - "+ lblTitel.Text;
             // This is the longest wiring text, with twelve lines. Some pins share a line, such as
             // 12 and 4, so the line count is not the pin count.
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 3 رله پمپ بنزین و پایه 4 پمپ بنزین" + "\r\n" +
@@ -292,8 +292,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton5_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname = me.Text + " - "+lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - "+lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 3 رله دوبل" + "\r\n" +
                  "پایه 2 متصل به پایه 42 (B03) کامپیوتر خودرو" + "\r\n" + "";
             faalsazi();
@@ -301,8 +301,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton19_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =me.Text+" - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =button.Text+" - "+ lblTitel.Text;
             KeyInterneti.matnNaghshe = " پایه 1 متصل به پایه  3 رله کولرو پایه 1 کمپرسور" + "\r\n" +
                 "پایه 2 متصل به سوئیچ" + "\r\n" +
                 "پایه 3 متصل به پایه 1 فن کندانسور" + "\r\n" +
@@ -312,8 +312,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton25_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =me.Text+" - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =button.Text+" - "+ lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 3 رله کولر و پایه 1 رله فن" + "\r\n" +
                  "پایه 2 متصل به منفی بدنه" + "\r\n" + "";
             faalsazi();
@@ -321,8 +321,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton26_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =me.Text + " - "+lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =button.Text + " - "+lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به سوئیچ و پایه 1 (B01) کامپیوتر خودرو" + "\r\n" +
                  "پایه 2 متصل به پایه (B05) کامپیوتر خودرو" + "\r\n" + "";
             faalsazi();
@@ -330,8 +330,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton17_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =me.Text + " - "+ lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =button.Text + " - "+ lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به سوئیچ و پایه 1 (B01) کامپیوتر خودرو" + "\r\n" +
                  "پایه 2 متصل به پایه (6) 4   (B05) کامپیوتر خودرو" + "\r\n" + "";
             faalsazi();
@@ -339,8 +339,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton27_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname = me.Text+" - "+lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text+" - "+lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به منفی بدنه" + "\r\n" +
                  "پایه 2 متصل به پایه 3 رله فن" + "\r\n" + "";
             faalsazi();
@@ -348,8 +348,8 @@ namespace DraroDex.Formss.PinOut2.MOTOR.Rio
 
         private void glassButton2_Click(object sender, EventArgs e)
         {
-            Button me = sender as Button;
-            KeyInterneti.buttonname =  me.Text + " - "+lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname =  button.Text + " - "+lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 46 (B03) کامپیوتر خودرو" + "\r\n" +
                 "پایه 2 متصل به پایه 33 (B03) کامپیوتر خودرو" + "\r\n" +
                 "پایه 3 متصل به پایه 20 (B03) کامپیوتر خودرو" + "\r\n" + "";

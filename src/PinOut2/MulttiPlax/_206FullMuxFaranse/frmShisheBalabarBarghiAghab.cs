@@ -63,9 +63,9 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton1_Click(object sender, EventArgs e)
         {
-            Button i = sender as Button;
+            Button button = sender as Button;
             // Example: clicking "BM34" gives "BM34 - سیستم شیشه بالابر برقی عقب".
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // This replaces any earlier value rather than appending to it. Each pin line ends with
             // "\r\n", so the text always ends with a line break.
             KeyInterneti.matnNaghshe = "پایه 4 سوکت مشکی (8 پایه) متصل به پایه 1 سوئیچ طوسی (2 پایه) BSI" + "\r\n" + "پایه 5 سوکت مشکی (8 پایه) متصل به پایه 2 سوکت طوسی (2 پایه) BSI" + "\r\n";
@@ -74,8 +74,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton3_Click(object sender, EventArgs e)
         {
-            Button i = sender as Button;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 سوکت طوسی (2 پایه) متصل به پایه 4 سوکت مشکی (8 پایه) BM34" + "\r\n" + "پایه 2 سوکت مشکی (2 پایه) متصل به پایه 5 سوکت مشکی (8 پایه) BM34" + "\r\n" +
                 "پایه 9 سوکت طوسی (16 پایه) متصل به پایه A3 سوکت مشکی (7 پایه) کامپیوتر شیشه بالابر و پایه 8 سوکت مشکی (18 پایه) کامپیوتر شیشه بالابر و پایه 1 سوئیچ مهار کننده شیشه بالابرها" + "\r\n";
 
@@ -84,8 +84,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton11_Click(object sender, EventArgs e)
         {
-            Button i = sender as Button;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه A1و B3 و A4 متصل به منفی بدنه" + "\r\n" + "پایه B2 متصل به پایه A5 رله صندلی گرمکن و پایه B2 سوئیچ شیشه عقب راست" + "\r\n" + "پایه B1 متصل به پایه 1 موتور شیشه بالابر عقب چپ" + "\r\n"
                 + "پایه B4 متصل به پایه 2 موتور شیشه بالابر عقب چپ" + "\r\n";
             faalsazi();
@@ -93,8 +93,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton2_Click(object sender, EventArgs e)
         {
-            Button i = sender as Button;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه A1 و B3 و A4 متصل به منفی بدنه" + "\r\n" + "پایه B2 متصل به پایه A5رله صندلی گرمکن و پایه B2 سوئیچ شیشه عقب چپ" + "\r\n" + "پایه B1 متصل به پایه 1 موتور شیشه بالابر عقب راست" + "\r\n" +
                 "پایه B4 متصل به پایه 2 موتور شیشه بالابر عقب راست" + "\r\n";
             faalsazi();
@@ -102,8 +102,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton7_Click(object sender, EventArgs e)
         {
-            Button i = sender as Button;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه A3 سوکت مشکی (7 پایه) کامپیوتر شیشه بالابرها و پایه 8 سوکت مشکی (18 پایه) کامپیوتر شیشه بالابرها و پایه 9 سوکت طوسی (16 پایه ) BSI" + "\r\n"
             + "پایه 3 متصل به پایه A1  رله صندلی گرمکن" + "\r\n"
             + "پایه 5 متصل به منفی بدنه" + "\r\n";
@@ -112,8 +112,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton4_Click(object sender, EventArgs e)
         {
-            Button i = sender as Button;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 8 سوکت مشکی (18 پایه) متصل به پایه A3 سوکت مشکی (7 پایه) کامپیوتر شیشه بالابرها و پایه 9 سوکت طوسی (16 پایه) BSI و پایه 1 سوئیچ مهار کننده شیشه بالابرهای عقب" + "\r\n" +
                 "پایه A1 سوکت مشکی ( 7 پایه) متصل به منفی بدنه" + "\r\n";
             faalsazi();
@@ -121,16 +121,16 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton6_Click(object sender, EventArgs e)
         {
-            Button i = sender as Button;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه B1 سوئیچ شیشه عقب چپ" + "\r\n" + "پایه 2 متصل به پایه B4 سوئیچ شیشه عقب چپ" + "\r\n";
             faalsazi();
         }
 
         private void glassButton5_Click(object sender, EventArgs e)
         {
-            Button i = sender as Button;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            Button button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه B1 سوئیچ شیشه عقب راست" + "\r\n" + "پایه 2 متصل به پایه B4 سوئیچ شیشه عقب راست" + "\r\n";
             faalsazi();
         }

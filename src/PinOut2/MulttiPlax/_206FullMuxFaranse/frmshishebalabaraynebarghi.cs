@@ -65,10 +65,10 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
         {
             // The cast relies on each of these handlers being wired only to controls that are
             // Buttons.
-            Button k = (Button)sender;
+            Button button = (Button)sender;
             // Gives, for example, "BM34 - " followed by the title label's text. glassButton3's
             // text " BSI" keeps its leading space.
-            KeyInterneti.buttonname = k.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // Both shared fields are written before faalsazi, so they already hold this button's
             // values when the dialog opens. They are overwritten even when the warning appears
             // instead.
@@ -79,8 +79,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton3_Click(object sender, EventArgs e)
         {
-            Button k = (Button)sender;
-            KeyInterneti.buttonname = k.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // Entries are joined with Environment.NewLine, and the text also ends with one.
             KeyInterneti.matnNaghshe = "پایه 1 سوکت طوسی (2 پایه) متصل به پایه 4 سوکت مشکی (8 پایه)"
                 + "BM34" + Environment.NewLine + "پایه 8 سوکت سبز (16 پایه) متصل به منفی بدنه"
@@ -95,8 +95,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton11_Click(object sender, EventArgs e)
         {
-            Button k = (Button)sender;
-            KeyInterneti.buttonname = k.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 سوکت مشکی (18 پایه) متصل به پایه 7 موتور آینه جانبی چپ" +
                  Environment.NewLine + "پایه 2 سوکت مشکی (18 پایه) متصل به پایه 7 موتور آینه جانبی راست" +
                  Environment.NewLine + "پایه 3 سوکت مشکی (18 پایه) متصل به پایه 5 موتور آینه جانبی چپ" +
@@ -118,8 +118,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton2_Click(object sender, EventArgs e)
         {
-            Button k = (Button)sender;
-            KeyInterneti.buttonname = k.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به منفی بدنه" + Environment.NewLine + "پایه 2 متصل به پایه 7 سوکت طوسی (16 پایه) BSI " +
                  "و پایه 2 موتور آینه جانبی راست" +
                  Environment.NewLine + "پایه 5 متصل به پایه 3 سوکت مشکی (18 پایه) کامپیوتر شیشه بالابرها" +
@@ -131,8 +131,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton7_Click(object sender, EventArgs e)
         {
-            Button k = (Button)sender;
-            KeyInterneti.buttonname = k.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به منفی بدنه" + Environment.NewLine + "پایه 2 متصل به پایه 7 سوکت طوسی (16 پایه) BSI " +
             "وپایه 2 موتور آینه جانبی چپ" +
                  Environment.NewLine + "پایه 5 متصل به پایه 4 سوکت مشکی (18 پایه) کامپیوتر شیشه بالابرها" +
@@ -144,8 +144,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton4_Click(object sender, EventArgs e)
         {
-            Button k = (Button)sender;
-            KeyInterneti.buttonname = k.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه B3سوکت مشکی (7 پایه) کامپیوتر شیشه بالابر" + Environment.NewLine +
                    "پایه 2 متصل به پایه A4 سوکت مشکی (7 پایه) کامپیوتر شیشه بالابر" + Environment.NewLine
             ;
@@ -154,8 +154,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton6_Click(object sender, EventArgs e)
         {
-            Button k = (Button)sender;
-            KeyInterneti.buttonname = k.Text + " - " + lblTitel.Text;
+            Button button = (Button)sender;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه B2 سوکت مشکی (7 پایه) کامپیوتر شیشه بالابر" + Environment.NewLine +
             "پایه 2 متصل به پای B1 سوکت مشکی (7 پایه) کامپیوتر شیشه بالابر" + Environment.NewLine
             ;
