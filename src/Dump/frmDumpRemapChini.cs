@@ -94,8 +94,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Ario";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -111,8 +110,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Arizo";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -123,8 +121,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Baic";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -135,8 +132,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Bestern";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -147,8 +143,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Brliance";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -159,8 +154,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Capra";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -171,8 +165,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Changan";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -183,8 +176,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\H30 Cross";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -195,8 +187,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Haima";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -207,8 +198,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\JAC";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -219,8 +209,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Geely";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -231,8 +220,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Lifan";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -243,8 +231,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\MVM";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -255,8 +242,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Rich";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -267,8 +253,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Sabrina";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -279,8 +264,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Tiggo";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -291,8 +275,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Volex";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
@@ -303,8 +286,7 @@ namespace DraroDex.Formss.Dump
             listBox1.Items.Clear();
             dirfile = "Dump\\newpack\\R\\Wingle";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            string[] array = files;
-            foreach (string path in array)
+            foreach (string path in files)
             {
                 listBox1.Items.Add(Path.GetFileName(path));
             }
