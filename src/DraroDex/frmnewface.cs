@@ -90,8 +90,8 @@ namespace DraroDex
 
         private void button7_Click(object sender, EventArgs e)
         {
-            Formss.PinOut2.frmKMPinout re = new Formss.PinOut2.frmKMPinout();
-            re.ShowDialog();
+            Formss.PinOut2.frmKMPinout fr = new Formss.PinOut2.frmKMPinout();
+            fr.ShowDialog();
 
             Formss.PinOut2.frmpinoutViewer pin = new Formss.PinOut2.frmpinoutViewer();
 
@@ -713,14 +713,14 @@ namespace DraroDex
             {
                 if (KeyInterneti.selected == 1)
                 {
-                    Formss.Remap2.Korean.frmDelphimt86 fran = new Formss.Remap2.Korean.frmDelphimt86();
-                    openChildForm(fran);
+                    Formss.Remap2.Korean.frmDelphimt86 frmc = new Formss.Remap2.Korean.frmDelphimt86();
+                    openChildForm(frmc);
                 }
 
                 else if (KeyInterneti.selected == 2)
                 {
-                    Formss.Remap2.Korean.frmRemapSim2k fmr = new Formss.Remap2.Korean.frmRemapSim2k();
-                    openChildForm(fmr);
+                    Formss.Remap2.Korean.frmRemapSim2k frmc = new Formss.Remap2.Korean.frmRemapSim2k();
+                    openChildForm(frmc);
                 }
             }
             KeyInterneti.selected = 0;
@@ -776,9 +776,7 @@ namespace DraroDex
 
         private void button68_Click(object sender, EventArgs e)
         {
-            string inputPathE;
-
-            inputPathE = inputPathE = "ECU\\Ch\\bosch\\m78.tb";
+            string inputPathE = "ECU\\Ch\\bosch\\m78.tb";
 
             if (KeyInterneti.dataTinyKey[1] == 'M')
             {
