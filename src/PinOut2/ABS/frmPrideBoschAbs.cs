@@ -52,10 +52,10 @@ namespace DraroDex.Formss.PinOut2.ABS
 
         private void glassButton1_Click(object sender, EventArgs e)
         {
-            var item = sender as Button;
+            var button = sender as Button;
             // The viewer caption is the button text, a dash, then the form title, e.g. "یونیت ABS
             // - ABS بوش پراید".
-            KeyInterneti.buttonname = item.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // The list has one connection per line, each ending in \r\n. The sensor and
             // warning-lamp lists below refer back to these unit pins, so change both sides
             // together.
@@ -83,8 +83,8 @@ namespace DraroDex.Formss.PinOut2.ABS
 
         private void glassButton5_Click(object sender, EventArgs e)
         {
-            var item = sender as Button;
-            KeyInterneti.buttonname = item.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 22 کامپیوتر ABS\r\n" +
                                          "پایه 2 متصل به پایه 34 کامپیوتر ABS\r\n";
@@ -93,8 +93,8 @@ namespace DraroDex.Formss.PinOut2.ABS
 
         private void glassButton10_Click(object sender, EventArgs e)
         {
-            var item = sender as Button;
-            KeyInterneti.buttonname = item.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // These pins must agree with unit pins 6 and 18 in the ABS-unit list.
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 6 کامپیوتر ABS\r\n" +
                                          "پایه 2 متصل به پایه 18 کامپیوتر ABS\r\n";
@@ -103,8 +103,8 @@ namespace DraroDex.Formss.PinOut2.ABS
 
         private void glassButton9_Click(object sender, EventArgs e)
         {
-            var item = sender as Button;
-            KeyInterneti.buttonname = item.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 20 کامپیوتر ABS\r\n" +
                                          "پایه 2 متصل به پایه 33 کامپیوتر ABS\r\n";
             faalsazi();
@@ -112,8 +112,8 @@ namespace DraroDex.Formss.PinOut2.ABS
 
         private void glassButton8_Click(object sender, EventArgs e)
         {
-            var item = sender as Button;
-            KeyInterneti.buttonname = item.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 31 کامپیوتر ABS\r\n" +
                                          "پایه 2 متصل به پایه 19 کامپیوتر ABS\r\n";
             faalsazi();
@@ -121,8 +121,8 @@ namespace DraroDex.Formss.PinOut2.ABS
 
         private void glassButton7_Click(object sender, EventArgs e)
         {
-            var item = sender as Button;
-            KeyInterneti.buttonname = item.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // B and D must agree with unit pins 28 and 4 in the ABS-unit list.
             KeyInterneti.matnNaghshe = "پایه A متصل به منفی بدنه\r\n" +
                                          "پایه B متصل به پایه 28 کامپیوتر ABS (سیگنال ورودی لامپ EBD از کامپیوتر ABS)\r\n" +

@@ -43,9 +43,9 @@ namespace DraroDex.Formss.PinOut2.ABS
 
         private void glassButton1_Click(object sender, EventArgs e)
         {
-            var item = sender as Button;
+            var button = sender as Button;
             // For the unit button the caption reads "یونیت ABS - توس کانتیننتال پراید".
-            KeyInterneti.buttonname = item.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // These sensor lines name only the wheel, not the sensor pin. The warning-lamp list
             // refers back to pins 4 and 10, so change both sides together.
             KeyInterneti.matnNaghshe = "پایه 1 متصل به مثبت باتری\r\n" +
@@ -70,8 +70,8 @@ namespace DraroDex.Formss.PinOut2.ABS
 
         private void glassButton7_Click(object sender, EventArgs e)
         {
-            var item = sender as Button;
-            KeyInterneti.buttonname = item.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // B and D must agree with unit pins 10 and 4 in the ABS-unit list.
             KeyInterneti.matnNaghshe = "پایه A متصل به منفی بدنه\r\n" +
                                          "پایه B متصل به پایه 10 کامپیوتر ABS (سیگنال ورودی لامپ EBD از کامپیوتر ABS)\r\n" +

@@ -44,10 +44,10 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton1_Click(object sender, EventArgs e)
         {
-            var send = sender as Button;
+            var button = sender as Button;
             // Heading handed to the viewer. For example, the BM34 button gives "BM34 - سیستم کولر
             // و فن تهویه".
-            KeyInterneti.buttonname = send.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // One connection per line, each ending in a newline. Every handler overwrites both
             // static fields, so no text carries over from the component clicked before.
             KeyInterneti.matnNaghshe = "پایه 5 سوکت مشکی (8 پایه) متصل به پایه 2 سوکت طوسی (2 پایه) BSI"+Environment.NewLine+
@@ -60,8 +60,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton3_Click(object sender, EventArgs e)
         {
-            var send = sender as Button;
-            KeyInterneti.buttonname = send.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // Connections are listed from both ends. Pin 7 green to pin 13 grey here appears again
             // in the BM34 text as the same pin pair. When a connection changes, its mirror in the
             // other component's text needs the same change.
@@ -78,8 +78,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton11_Click(object sender, EventArgs e)
         {
-            var send = sender as Button;
-            KeyInterneti.buttonname = send.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 17 سوکت مشکی (40 پایه) BSI\r\n" +
                 "پایه 2 متصل به پایه 18 سوکت مشکی (40 پایه) BSI" + Environment.NewLine ;
             faalsazi();
@@ -87,8 +87,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton2_Click(object sender, EventArgs e)
         {
-            var send = sender as Button;
-            KeyInterneti.buttonname = send.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه D4 سوکت قهوه ای (48 پایه) کامپیوتر خودرو" + Environment.NewLine 
                 + "پایه 2 متصل به پایه E4 سوکت قهوه ای (48 پایه) کامپیوتر خودرو" + Environment.NewLine 
                 + "پایه 3 متصل به پایه A3 سوکت قهوه ای (48 پایه) کامپیوتر خودرو" + Environment.NewLine ;
@@ -97,8 +97,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton7_Click(object sender, EventArgs e)
         {
-            var send = sender as Button;
-            KeyInterneti.buttonname = send.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 سوکت مشکی (18 پایه) متصل به پایه 6 سوکت مشکی (10 پایه) BSI" + Environment.NewLine 
                 + "پایه 2 سوکت مشکی (18 پایه) متصل به پایه 10 سوکت مشکی (10 پایه)BSI" + Environment.NewLine 
                 + "پایه 4 سوکت مشکی (18 پایه) متصل به پایه 8 سوکت مشکی (10 پایه) BSI" + Environment.NewLine 
@@ -110,8 +110,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton4_Click(object sender, EventArgs e)
         {
-            var send = sender as Button;
-            KeyInterneti.buttonname = send.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 سوکت طوسی (6 پایه) متصل به پایه 7 سوکت مشکی (10 پایه)BSI"+Environment.NewLine+
                 "پایه 2 سوکت طوسی (6 پایه) متصل به پایه 16 سوکت طوسی (18 پایه)صفحه آمپر" + Environment.NewLine+
                 "پایه 3 سوکت طوسی (6 پایه) متصل به پایه 9 سوکت مشکی (18 پایه) صفحه آمپر" + Environment.NewLine+
@@ -127,8 +127,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton5_Click(object sender, EventArgs e)
         {
-            var send = sender as Button;
-            KeyInterneti.buttonname = send.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // B4 here matches pin 12 green in the BM34 text. A3, E4 and D4 match pins 3, 2 and 1
             // in the pressure-sensor text.
             KeyInterneti.matnNaghshe = "پایه A3 سوکت قهوه ای (48 پایه) متصل به پایه 3 سنسور فشار گاز کولر" + Environment.NewLine +
@@ -140,8 +140,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton6_Click(object sender, EventArgs e)
         {
-            var send = sender as Button;
-            KeyInterneti.buttonname = send.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 7 سوکت مشکی (16 پایه) BM34" + Environment.NewLine +
                 "پایه 2 متصل به منفی بدنه" + Environment.NewLine;
             faalsazi();
@@ -149,8 +149,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton9_Click(object sender, EventArgs e)
         {
-            var send = sender as Button;
-            KeyInterneti.buttonname = send.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 1 موتور فن بخاری و کولر" + Environment.NewLine +
                 "پایه 2 متصل به پایه 2 PUL کامپیوتر تهویه" + Environment.NewLine +
                 "پایه 3 متصل به پایه 3 PUL کامپیوتر تهویه" + Environment.NewLine +
@@ -161,8 +161,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton8_Click(object sender, EventArgs e)
         {
-            var send = sender as Button;
-            KeyInterneti.buttonname = send.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 1 مدول کنترل دور تهویه"+Environment.NewLine+
                 "پایه 2 متصل به منفی بدنه"+Environment.NewLine;
             faalsazi();

@@ -62,10 +62,10 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
         {
             // Assumes the sender is a Button. If it is not, "as" yields null and reading Text on
             // the next line throws.
-            var buttonname = sender as System.Windows.Forms.Button;          
+            var button = sender as System.Windows.Forms.Button;          
             // Combines module and circuit. For example, clicking "BM34" gives "BM34 - " followed
             // by lblTitel.Text.
-            KeyInterneti.buttonname = buttonname.Text+" - "+ lblTitel.Text;
+            KeyInterneti.buttonname = button.Text+" - "+ lblTitel.Text;
 
             // One connection per line, each ending in \r\n, including the last. Both statics are
             // written before faalsazi, so they hold this button's values even when the warning is
@@ -82,10 +82,9 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton3_Click(object sender, EventArgs e)
         {
-            var buttonname = sender as System.Windows.Forms.Button;
+            var button = sender as System.Windows.Forms.Button;
 
-            buttonname = sender as System.Windows.Forms.Button;
-            KeyInterneti.buttonname = buttonname.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 2 سوکت طوسی (2 پایه) متصل به پایه 5 سوکت مشکی (8 پایه)BM34\r\n" +
 
@@ -107,10 +106,9 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
         }
         private void glassButton4_Click(object sender, EventArgs e)
         {
-            var buttonname = sender as System.Windows.Forms.Button;
+            var button = sender as System.Windows.Forms.Button;
 
-            buttonname = sender as System.Windows.Forms.Button;
-            KeyInterneti.buttonname = buttonname.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 سوکت طوسی (6 پایه) متصل به پایه 38 سوکت سفید (40 پایه)BSI\r\n" +
             "پایه 3 سوکت طوسی (6 پایه) متصل به پایه 40 سوکت سفید (40 پایه) BSI\r\n" ;
              faalsazi();
@@ -118,10 +116,9 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton2_Click(object sender, EventArgs e)
         {
-            var buttonname = sender as System.Windows.Forms.Button;
+            var button = sender as System.Windows.Forms.Button;
 
-            buttonname = sender as System.Windows.Forms.Button;
-            KeyInterneti.buttonname = buttonname.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 6 سوکت مشکی (16 پایه) BM34\r\n" +
              "پایه 2 متصل به پایه 4 سوکت مشکی (16 پایه) BM34\r\n" +
@@ -131,10 +128,9 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton11_Click(object sender, EventArgs e)
         {
-            var buttonname = sender as System.Windows.Forms.Button;
+            var button = sender as System.Windows.Forms.Button;
 
-            buttonname = sender as System.Windows.Forms.Button;
-            KeyInterneti.buttonname = buttonname.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه1 سوکت سفید (18پایه) متصل به پایه 6 سوکت مشکی (10 پایه) BSI\r\n" +
              "پایه 2 سوکت سفید (18 پایه) متصل به پایه  10 سوکت مشکی (10 پایه) BSI\r\n" +
              "پایه 4 سوکت سفید (18 پایه) متصل به پایه 8 سوکت مشکی (10 پایه) BSI\r\n" +
@@ -146,10 +142,9 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton13_Click(object sender, EventArgs e)
         {
-            var buttonname = sender as System.Windows.Forms.Button;
+            var button = sender as System.Windows.Forms.Button;
             
-            buttonname = sender as System.Windows.Forms.Button;
-            KeyInterneti.buttonname = buttonname.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه H3 سوکت قهوه ای (48 پایه) متصل به پایه 2 سوکت مشکی (40 پایه) BSI\r\n" +
              "پایه H4  سوکت قهوه ای (48 پایه) متصل به پایه 4 سوکت مشکی (40 پایه) BSI \r\n"  ;
              faalsazi();

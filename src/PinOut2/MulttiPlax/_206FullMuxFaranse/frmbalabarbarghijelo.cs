@@ -55,11 +55,11 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton1_Click(object sender, EventArgs e)
         {
-            var i = sender as Button;
+            var button = sender as Button;
             // The label is the clicked button's text, then the section title, e.g. "BM34 - "
-            // followed by lblTitel's text. A sender that is not a Button leaves i null and i.Text
+            // followed by lblTitel's text. A sender that is not a Button leaves button null and button.Text
             // throws.
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 4 سوکت مشکی (8 پایه) متصل به پایه 1 سوکت طوسی (2 پایه)BSI";
             // Both shared fields are written before faalsazi, so they hold this button's values
             // when the viewer is shown.
@@ -68,32 +68,32 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton3_Click(object sender, EventArgs e)
         {
-            var i = sender as Button;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 سوکت طوسی (2 پایه) متصل به پایه 4 سوکت مشکی (8 پایه)BM34\r\nپایه 9 سوکت طوسی (16 پایه) متصل به پایه A3 سوکت مشکی (7 پایه)کامپیوتر شیشه بالابرها\r\n";
             faalsazi();
         }
 
         private void glassButton11_Click(object sender, EventArgs e)
         {
-            var i = sender as Button;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه A1 سوکت مشکی (7 پایه) متصل به منفی بدنه\r\nپایه A3 سوکت مشکی (7 پایه) متصل به پایه 9 سوکت طوسی (16 پایه)BSI\r\nپایه A4 سوکت مشکی (7 پایه) متصل به پایه 2 موتور شیشه بالابر جلو چپ\r\nپایه B1 سوکت مشکی (7 پایه) متصل به پایه 2 موتور شیشه بالابر جلو راست\r\nپایه B2 سوکت مشکی (7 پایه) متصل به پایه 1 موتور شیشه بالابر جلو راست\r\nپایه B3 سوکت مشکی (7 پایه) متصل به پایه 1 موتور شیشه بالابر جلو چپ\r\n";
             faalsazi();
         }
 
         private void glassButton2_Click(object sender, EventArgs e)
         {
-            var i = sender as Button;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه B3 سوکت مشکی (7 پایه) کامپیوتر شیشه بالابرها\r\nپایه 2 متصل به پایه A4 سوکت مشکی (7 پایه) کامپیوتر شیشه بالابرها\r\n";
             faalsazi();
         }
 
         private void glassButton13_Click(object sender, EventArgs e)
         {
-            var i = sender as Button;
-            KeyInterneti.buttonname = i.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه B2 سوکت مشکی (7 پایه) کامپیوتر شیشه بالابرها\r\nپایه 2 متصل به پایه B1 سوکت مشکی (7 پایه) کامپیوتر شیشه بالا برها\r\n";
             faalsazi();
         }

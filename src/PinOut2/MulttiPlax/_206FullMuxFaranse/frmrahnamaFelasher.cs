@@ -43,12 +43,12 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton1_Click(object sender, EventArgs e)
         {
-            // If a control that is not a Button is wired to this handler, ss is null and ss.Text
+            // If a control that is not a Button is wired to this handler, button is null and button.Text
             // throws.
-            var ss = sender as Button;
+            var button = sender as Button;
             // For example, "BM34" + " - " + "سیستم راهنما و فلاشر" gives "BM34 - سیستم راهنما و
             // فلاشر".
-            KeyInterneti.buttonname = ss.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 5 سوکت مشکی (18 پایه) متصل به پایه 2 سوکت طوسی (2 پایه) BSI";
                       // Both statics are assigned first, so they are set before the viewer opens.
@@ -56,8 +56,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
         }
         private void glassButton3_Click(object sender, EventArgs e)
         {
-            var ss = sender as Button;
-            KeyInterneti.buttonname = ss.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             // Each connection is one line, joined with "\r\n". The final "\r\n" + "" leaves the
             // text ending in a line break.
@@ -81,8 +81,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
         }
         private void glassButton11_Click(object sender, EventArgs e)
         {
-            var ss = sender as Button;
-            KeyInterneti.buttonname = ss.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 سوکت طوسی (6 پایه) متصل به پایه 38 سوکت سفید (40 پایه)BSI" +
                 "\r\n" + "پایه 3 سوکت طوسی (6 پایه) متصل به پایه 40 سوکت سفید (40 پایه) BSI" +
@@ -94,8 +94,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
         }
         private void glassButton2_Click(object sender, EventArgs e)
         {
-            var ss = sender as Button;
-            KeyInterneti.buttonname = ss.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به منفی بدنه" +
                 "\r\n" + "پایه 2 متصل به پایه 19 سوکت مشکی (40 پایه) BSI" + 
@@ -104,8 +104,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
         }
         private void glassButton7_Click(object sender, EventArgs e)
         {
-            var ss = sender as Button;
-            KeyInterneti.buttonname = ss.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 3 متصل به منفی بدنه" +
                 "\r\n" + "پایه 4 متصل به پایه 15 سوکت سفید (18 پایه) صفحه آمپر" +
@@ -115,8 +115,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
         }
         private void glassButton6_Click(object sender, EventArgs e)
         {
-            var ss = sender as Button;
-            KeyInterneti.buttonname = ss.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 سوکت سفید (18 پایه) متصل به پایه 6 سوکت مشکی (10 پایه) BSI" + 
                 "\r\n" + "پایه 2 سوکت سفید (18 پایه) متصل به پایه 10 سوکت مشکی (10 پایه)BSI" +
@@ -128,8 +128,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
         }
         private void glassButton4_Click(object sender, EventArgs e)
         {
-            var ss = sender as Button;
-            KeyInterneti.buttonname = ss.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به منفی بدنه"+
@@ -139,8 +139,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
         }
         private void glassButton5_Click(object sender, EventArgs e)
         {
-            var ss = sender as Button;
-            KeyInterneti.buttonname = ss.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به منفی بدنه" +
                 "\r\n" + "پایه 2 متصل به پایه 10 سوکت مشکی (40 پایه) BSI" +
@@ -150,8 +150,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton12_Click(object sender, EventArgs e)
         {
-            var ss = sender as Button;
-            KeyInterneti.buttonname = ss.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به منفی بدنه" +
                 "\r\n" + "پایه 2 متصل به پایه 20 سوکت مشکی (40 پایه) BSI" +
@@ -160,8 +160,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
         }
         private void glassButton10_Click(object sender, EventArgs e)
         {
-            var ss = sender as Button;
-            KeyInterneti.buttonname = ss.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 1 متصل به پایه 14 سوکت مشکی (16 پایه) BSI" +
                 "\r\n" + "پایه 4 متصل به منفی بدنه" +
@@ -170,8 +170,8 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
         }
         private void glassButton8_Click(object sender, EventArgs e)
         {
-            var ss = sender as Button;
-            KeyInterneti.buttonname = ss.Text + " - " + lblTitel.Text;
+            var button = sender as Button;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             KeyInterneti.matnNaghshe = "پایه 3 متصل به منفی بدنه" +
                 "\r\n" + "پایه 6 متصل به پایه 13 سوکت مشکی (16 پایه) BSI"+

@@ -55,14 +55,13 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton1_Click(object sender, EventArgs e)
         {
-            // A sender that is not a Button makes buttonname null, and the Text read below then
+            // A sender that is not a Button makes button null, and the Text read below then
             // throws.
-            var buttonname = sender as System.Windows.Forms.Button;
+            var button = sender as System.Windows.Forms.Button;
 
-            buttonname = sender as System.Windows.Forms.Button;
             // For example, this button yields "BM34 - " followed by the title text, naming both
             // module and network for the viewer.
-            KeyInterneti.buttonname = buttonname.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // Each line is one pin connection ending in \r\n. The statics keep these values after
             // the click whether or not the viewer opens.
             KeyInterneti.matnNaghshe = "پایه 1 سوکت مشکی (10 پایه) متصل به پایه 6 سوکت مشکی (40 پایه) BSI (شبکه)\r\n" +
@@ -74,10 +73,9 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton3_Click(object sender, EventArgs e)
         {
-            var buttonname = sender as System.Windows.Forms.Button;
+            var button = sender as System.Windows.Forms.Button;
 
-            buttonname = sender as System.Windows.Forms.Button;
-            KeyInterneti.buttonname = buttonname.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
 
                 KeyInterneti.matnNaghshe = "پایه 2 سوکت طوسی (2 پایه) متصل به پایه 5 سوکت مشکی (8 پایه)BM34\r\n" +
@@ -99,10 +97,9 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton11_Click(object sender, EventArgs e)
         {
-            var buttonname = sender as System.Windows.Forms.Button;
+            var button = sender as System.Windows.Forms.Button;
 
-            buttonname = sender as System.Windows.Forms.Button;
-            KeyInterneti.buttonname = buttonname.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
 
                 KeyInterneti.matnNaghshe = "پایه 1 سوکت طوسی (6 پایه) متصل به پایه 38 سوکت سفید (40 پایه)BSI (شبکه)\r\n" +
@@ -116,10 +113,9 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
         private void glassButton2_Click(object sender, EventArgs e)
         {
-            var buttonname = sender as System.Windows.Forms.Button;
+            var button = sender as System.Windows.Forms.Button;
 
-            buttonname = sender as System.Windows.Forms.Button;
-            KeyInterneti.buttonname = buttonname.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
                 KeyInterneti.matnNaghshe = "پایه 1 سوکت سفید (18 پایه) متصل به پایه 6 سوکت مشکی (10 پایه) BSI (گرفتن برق 12 از BSI)\r\n" +
             "پایه 2 سوکت سفید (18 پایه) متصل به پایه 10 سوکت مشکی (10 پایه)BSI (شبکه)\r\n" +

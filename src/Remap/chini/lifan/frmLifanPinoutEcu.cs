@@ -69,14 +69,14 @@ namespace DraroDex.Formss.Remap.chini.lifan
         private void glassButton13_Click(object sender, EventArgs e)
         {
             // The cast relies on GlassButton deriving from Button. If it does not, "as" yields
-            // null and v.Text throws NullReferenceException. Reading the caption from sender
+            // null and button.Text throws NullReferenceException. Reading the caption from sender
             // instead of naming the button keeps the title equal to whatever the designer shows.
-            var v = sender as Button;
+            var button = sender as Button;
             // The title is the button caption, then " - ", then the label. For this button that
             // gives "دلفی لیفان 520 - پین اوت ایسیو های لیفان". buttonname and matnNaghshe are
             // static members of KeyInterneti, so they keep the last clicked model's values after
             // this form closes, until another handler overwrites them.
-            KeyInterneti.buttonname = v.Text +" - "+ lblTitel.Text;
+            KeyInterneti.buttonname = button.Text +" - "+ lblTitel.Text;
 
 
             // Wiring text for this model. The layout is one header line ending with a colon, then
@@ -167,10 +167,10 @@ namespace DraroDex.Formss.Remap.chini.lifan
         private void glassButton1_Click(object sender, EventArgs e)
         {
             // The same Button cast as the other handlers. It throws on a null result.
-            var v = sender as Button;
+            var button = sender as Button;
             // This caption ends with a space, so the title gets two spaces before the dash: "لیفان
             // 620  - پین اوت ایسیو های لیفان".
-            KeyInterneti.buttonname = v.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             // Wiring text for this model, using the same header, line and blank-line layout.
             // Unlike the first model, the group lines have no numeric prefixes. The text ends with
@@ -290,9 +290,9 @@ namespace DraroDex.Formss.Remap.chini.lifan
         private void glassButton4_Click(object sender, EventArgs e)
         {
             // The same Button cast as the other handlers.
-            var v = sender as Button;
+            var button = sender as Button;
             // Title example: "لیفان 820 1800 - پین اوت ایسیو های لیفان".
-            KeyInterneti.buttonname = v.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
             // Wiring text for this model, using the same layout. Pin numbers in this text go above
             // 100, so it lists more pins than the other models. Some lines join two pins with "-",
             // for example "15-16". The two trailing "" constants add nothing to the result.
@@ -387,9 +387,9 @@ namespace DraroDex.Formss.Remap.chini.lifan
         private void glassButton15_Click(object sender, EventArgs e)
         {
             // The same Button cast as the other handlers.
-            var v = sender as Button;
+            var button = sender as Button;
             // Title example: "لیفان 820 2400 - پین اوت ایسیو های لیفان".
-            KeyInterneti.buttonname = v.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             // Wiring text for this model. It uses the same layout, but a few headers have a space
             // before the colon. The "CAN L" line starts with a space after its CRLF, so it shows
@@ -482,9 +482,9 @@ namespace DraroDex.Formss.Remap.chini.lifan
         private void glassButton2_Click(object sender, EventArgs e)
         {
             // The same Button cast as the other handlers.
-            var v = sender as Button;
+            var button = sender as Button;
             // Title example: "لیفان 820 2000 - پین اوت ایسیو های لیفان".
-            KeyInterneti.buttonname = v.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             // Wiring text for this model, using the same layout. Several headers and lines are in
             // English, and each injector has separate positive and negative pins. The text ends
@@ -604,9 +604,9 @@ namespace DraroDex.Formss.Remap.chini.lifan
         private void glassButton3_Click(object sender, EventArgs e)
         {
             // The same Button cast as the other handlers.
-            var v = sender as Button;
+            var button = sender as Button;
             // Title example: "لیفان X50 - پین اوت ایسیو های لیفان".
-            KeyInterneti.buttonname = v.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             // Wiring text for this model. Most pins match the "دلفی لیفان 520" text, but the
             // groups are not numbered. "A\\C" is an escaped backslash, so the viewer shows A\C
@@ -692,9 +692,9 @@ namespace DraroDex.Formss.Remap.chini.lifan
         private void glassButton5_Click(object sender, EventArgs e)
         {
             // The same Button cast as the other handlers.
-            var v = sender as Button;
+            var button = sender as Button;
             // Title example: "لیفان X60 - پین اوت ایسیو های لیفان".
-            KeyInterneti.buttonname = v.Text + " - " + lblTitel.Text;
+            KeyInterneti.buttonname = button.Text + " - " + lblTitel.Text;
 
             // Wiring text for this model. It uses the same layout and largely the same pins as the
             // 620 text. The ground group lists two pins and ends without a blank line.
