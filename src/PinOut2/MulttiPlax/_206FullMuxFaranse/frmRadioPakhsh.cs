@@ -44,10 +44,9 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 		{
 			// The cast requires the sender to be a Button. Every handler here is wired to a
 			// Glass.GlassButton.
-			var buttonsender = ((Button)sender).Text;
 			// The title joins the button text and the label text as they stand, leading spaces
 			// included. For example, " BSI" with "رادیو و پخش" gives " BSI - رادیو و پخش".
-			KeyInterneti.buttonname = buttonsender+" - "+ lblTitel.Text;
+			KeyInterneti.buttonname = ((Button)sender).Text+" - "+ lblTitel.Text;
 			// This is a verbatim literal, so each source line becomes one connection line of the
 			// text. The closing quote on its own line leaves a trailing line break.
 			KeyInterneti.matnNaghshe = @"پایه 5 سوکت مشکی (8 پایه) متصل به پایه 2 سوکت طوسی (2 پایه)BSI
@@ -66,8 +65,7 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
 		private void glassButton3_Click(object sender, EventArgs e)
 		{
-			var buttonsender = ((Button)sender).Text;
-			KeyInterneti.buttonname = buttonsender + " - " + lblTitel.Text;
+			KeyInterneti.buttonname = ((Button)sender).Text + " - " + lblTitel.Text;
 			KeyInterneti.matnNaghshe = @"پایه 2 سوکت طوسی (16 پایه) متصل به پایه 7 سوکت مشکی (8 پایه)رادیو
 پایه 4 سوکت طوسی (16 پایه) متصل به پایه 6 سوکت طوسی (6 پایه)COM2000
 پایه 6 سوکت طوسی (16 پایه) متصل به پایه 6 سوکت مشکی (8 پایه)رادیو
@@ -89,8 +87,7 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
 		private void glassButton2_Click(object sender, EventArgs e)
 		{
-			var buttonsender = ((Button)sender).Text;
-			KeyInterneti.buttonname = buttonsender + " - " + lblTitel.Text;
+			KeyInterneti.buttonname = ((Button)sender).Text + " - " + lblTitel.Text;
 			KeyInterneti.matnNaghshe = @"پایه 1 سوکت سفید (12 پایه) متصل به پایه 13 سوکت قهوه ای (20 پایه) رادیو
 پایه 3 سوکت سفید (12 پایه) متصل به پایه 15 سوکت قهوه ای (20 پایه)رادیو
 پایه 5 سوکت سفید (12 پایه) متصل به پایه 19 سوکت قهوه ای (20 پایه)رادیو
@@ -106,8 +103,7 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
 		private void glassButton4_Click(object sender, EventArgs e)
 		{
-			var buttonsender = ((Button)sender).Text;
-			KeyInterneti.buttonname = buttonsender + " - " + lblTitel.Text;
+			KeyInterneti.buttonname = ((Button)sender).Text + " - " + lblTitel.Text;
 			KeyInterneti.matnNaghshe = @"پایه 1 سوکت طوسی (6 پایه) متصل به پایه 38 سوکت سفید (40 پایه) BSI
 پایه 3 سوکت طوسی (6 پایه) متصل به پایه 40 سوکت سفید (40 پایه) BSI
 پایه 4 سوکت طوسی (6 پایه) متصل به منفی بدنه
@@ -120,8 +116,7 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
 		private void glassButton13_Click(object sender, EventArgs e)
 		{
-			var buttonsender = ((Button)sender).Text;
-			KeyInterneti.buttonname = buttonsender + " - " + lblTitel.Text;
+			KeyInterneti.buttonname = ((Button)sender).Text + " - " + lblTitel.Text;
 			KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه 5 سوکت سفید (8 پایه) رادیو
 پایه 2 متصل به پایه 6 سوکت سفید (8 پایه) رادیو
 "
@@ -131,8 +126,7 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
 		private void glassButton5_Click(object sender, EventArgs e)
 		{
-			var buttonsender = ((Button)sender).Text;
-			KeyInterneti.buttonname = buttonsender + " - " + lblTitel.Text;
+			KeyInterneti.buttonname = ((Button)sender).Text + " - " + lblTitel.Text;
 			KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه 3 سوکت سفید (8 پایه) رادیو
 پایه 2 متصل به پایه 4 سوکت سفید (8 پایه) رادیو
 "
@@ -142,8 +136,7 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
 		private void glassButton6_Click(object sender, EventArgs e)
 		{
-			var buttonsender = ((Button)sender).Text;
-			KeyInterneti.buttonname = buttonsender + " - " + lblTitel.Text;
+			KeyInterneti.buttonname = ((Button)sender).Text + " - " + lblTitel.Text;
 			KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه 5 سوکت سفید (8 پایه) رادیو
 پایه 2 متصل به پایه 6 سوکت سفید (8 پایه) رادیو
 "
@@ -153,8 +146,7 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
 		private void glassButton7_Click(object sender, EventArgs e)
 		{
-			var buttonsender = ((Button)sender).Text;
-			KeyInterneti.buttonname = buttonsender + " - " + lblTitel.Text;
+			KeyInterneti.buttonname = ((Button)sender).Text + " - " + lblTitel.Text;
 			KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه 3 سوکت سفید (8 پایه) رادیو
 پایه 2 متصل به پایه 4 سوکت سفید (8 پایه) رادیو
 "
@@ -164,8 +156,7 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
 		private void glassButton8_Click(object sender, EventArgs e)
 		{
-			var buttonsender = ((Button)sender).Text;
-			KeyInterneti.buttonname = buttonsender + " - " + lblTitel.Text;
+			KeyInterneti.buttonname = ((Button)sender).Text + " - " + lblTitel.Text;
 			KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه 7 سوکت سفید (8 پایه) رادیو
 پایه 2 متصل به پایه 8 سوکت سفید ( 8پایه) رادیو
 "
@@ -175,8 +166,7 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
 		private void glassButton9_Click(object sender, EventArgs e)
 		{
-			var buttonsender = ((Button)sender).Text;
-			KeyInterneti.buttonname = buttonsender + " - " + lblTitel.Text;
+			KeyInterneti.buttonname = ((Button)sender).Text + " - " + lblTitel.Text;
 			KeyInterneti.matnNaghshe = @"پایه 1 متصل به پایه 1 سوکت سفید (8 پایه) رادیو
 پایه 2 متصل به پایه 2 سوکت سفید (8 پایه) رادیو
 "
@@ -186,8 +176,7 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
 		private void glassButton10_Click(object sender, EventArgs e)
 		{
-			var buttonsender = ((Button)sender).Text;
-			KeyInterneti.buttonname = buttonsender + " - " + lblTitel.Text;
+			KeyInterneti.buttonname = ((Button)sender).Text + " - " + lblTitel.Text;
 			KeyInterneti.matnNaghshe = @"پایه 2 سوکت مشکی (8 پایه) متصل به پایه 18 سوکت طوسی (40 پایه) BSI
 پایه 3 سوکت مشکی (8 پایه) متصل به پایه 20 سوکت طوسی (40 پایه)BSI
 پایه 4 سوکت مشکی (8 پایه) متصل به پایه 3 سوکت مشکی (16 پایه)BSI
@@ -218,8 +207,7 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
 		private void glassButton11_Click(object sender, EventArgs e)
 		{
-			var buttonsender = ((Button)sender).Text;
-			KeyInterneti.buttonname = buttonsender + " - " + lblTitel.Text;
+			KeyInterneti.buttonname = ((Button)sender).Text + " - " + lblTitel.Text;
 			KeyInterneti.matnNaghshe = @"پایه 1 سوکت سفید (18 پایه) متصل به پایه 7 سوکت مشکی (18 پایه) صفحه نمایش چند منظوره و پایه 6 سوکت مشکی (10 پایه) BSI
 پایه 2 سوکت سفید (18 پایه) متصل به پایه 10 سوکت مشکی (10 پایه)BSI
 پایه 4 سوکت سفید (18 پایه) متصل به پایه 8 سوکت مشکی (10 پایه)BSI
@@ -232,8 +220,7 @@ namespace DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse
 
 		private void glassButton14_Click(object sender, EventArgs e)
 		{
-			var buttonsender = ((Button)sender).Text;
-			KeyInterneti.buttonname = buttonsender + " - " + lblTitel.Text;
+			KeyInterneti.buttonname = ((Button)sender).Text + " - " + lblTitel.Text;
 			KeyInterneti.matnNaghshe = @"پایه 4 سوکت مشکی (18 پایه) متصل به پایه 10 سوکت سفید (18 پایه) صفحه آمپر
 پایه 7 سوکت مشکی (18 پایه) متصل به پایه 6 سوکت مشکی (10 پایه) BSI و پایه 1 سوکت سفید (18 پایه) صفحه آمپر
 پایه 9 سوکت مشکی (18 پایه) متصل به پایه 1 سوکت مشکی (10 پایه)BSI
