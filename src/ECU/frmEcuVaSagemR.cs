@@ -45,8 +45,8 @@ namespace DraroDex.Formss.ECU
             {
                 // The manual is decrypted before the viewer is created.
                 AESFile.DecryptFile(fileName, "<AES_FILE_KEY>");
-                frmpdfViewer FRMP = new frmpdfViewer();
-                FRMP.ShowDialog();
+                frmpdfViewer viewer = new frmpdfViewer();
+                viewer.ShowDialog();
             }
         }
 

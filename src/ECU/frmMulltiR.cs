@@ -72,8 +72,8 @@ namespace DraroDex.Formss.ECU
             else
             {
                 AESFile.DecryptFile(fileName, "<AES_FILE_KEY>");
-                frmpdfViewer FRMP = new frmpdfViewer();
-                FRMP.ShowDialog();
+                frmpdfViewer viewer = new frmpdfViewer();
+                viewer.ShowDialog();
             }
 
 

@@ -217,10 +217,10 @@ namespace DraroDex.Formss.Mapp
             // Must run before the viewer is created. The viewer gets no argument naming the file,
             // so the decryption has to be finished before it opens.
             AESFile.DecryptFile(fileName, "MAP_FILE_KEY_PLACEHOLDER");
-            var ff = new PDF.frmpdfViewer();
+            var viewer = new PDF.frmpdfViewer();
             // ShowDialog blocks until the viewer closes, so no other map can be opened from this
             // form in the meantime.
-            ff.ShowDialog();
+            viewer.ShowDialog();
         }
 
         /// <summary>

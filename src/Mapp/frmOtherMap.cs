@@ -11,8 +11,8 @@ namespace DraroDex.Formss.Mapp
         private void ShowMapFile()
         {
             AESFile.DecryptFile(fileName, "<map-decryption-password>");
-            frmpdfViewer f = new frmpdfViewer();
-            f.ShowDialog();
+            frmpdfViewer viewer = new frmpdfViewer();
+            viewer.ShowDialog();
         }
 
     }

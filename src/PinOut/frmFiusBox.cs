@@ -29,11 +29,11 @@ namespace DraroDex.Formss.PinOut
             AESFile.DecryptFile(fileName,"AES_FILE_PASSWORD");
             // The viewer is built with no path, so which document it shows is not decided here.
             // This call only ensures decryption has finished before the viewer opens.
-            PDF.frmpdfViewer f = new PDF.frmpdfViewer();
+            PDF.frmpdfViewer viewer = new PDF.frmpdfViewer();
             // ShowDialog blocks until the viewer closes and disables this form meanwhile. So no
             // second click can overwrite fileName or start another decryption while one document
             // is open.
-            f.ShowDialog();
+            viewer.ShowDialog();
         }
         #endregion
         #region Evant

@@ -38,9 +38,9 @@ namespace DraroDex.Formss.Remap2
 
 
             // The viewer is given no path, so decryption must finish before it is created.
-            PDF.frmpdfViewer mh = new PDF.frmpdfViewer();
+            PDF.frmpdfViewer viewer = new PDF.frmpdfViewer();
             // This blocks until the viewer is closed, so one guide is open at a time.
-            mh.ShowDialog();
+            viewer.ShowDialog();
         }
 
 

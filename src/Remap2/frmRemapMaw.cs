@@ -49,7 +49,7 @@ namespace DraroDex.Formss.Remap2
                 // Decryption runs before the viewer is created. ShowDialog blocks until the viewer
                 // closes, so fileName cannot change while a table is shown.
                 AESFile.DecryptFile(fileName, "<file-password>");
-                PDF.frmpdfViewer pdf = new PDF.frmpdfViewer { };
+                PDF.frmpdfViewer pdf = new PDF.frmpdfViewer();
                 pdf.ShowDialog();
             }
         }

@@ -43,10 +43,10 @@ namespace DraroDex.Formss.ECU.Bosch
                 // viewer is created. The same fixed password is used for every guide on this
                 // screen.
                 AESFile.DecryptFile(fileName, "FILE_ENCRYPTION_PASSWORD_PLACEHOLDER");
-                Formss.PDF.frmpdfViewer f = new Formss.PDF.frmpdfViewer();
+                Formss.PDF.frmpdfViewer viewer = new Formss.PDF.frmpdfViewer();
                 // ShowDialog blocks until the viewer closes, so no other button on this screen can
                 // change fileName while a guide is open.
-                f.ShowDialog();
+                viewer.ShowDialog();
             }
         }
 

@@ -37,10 +37,10 @@ namespace DraroDex.Formss.ECU.Mullti
                 // The path is relative, so it resolves against the process's current directory,
                 // not the executable's folder.
                 AESFile.DecryptFile(fileName, "AES_FILE_PASSWORD_PLACEHOLDER");
-                frmpdfViewer n = new frmpdfViewer();
+                frmpdfViewer viewer = new frmpdfViewer();
                 // ShowDialog is modal and blocks here until the viewer closes, so no second guide
                 // can be opened meanwhile.
-                n.ShowDialog();
+                viewer.ShowDialog();
             }
         }
 

@@ -35,10 +35,10 @@ namespace DraroDex.Formss.ECU.Simense
                 // Decryption runs before the viewer is created, so an exception here leaves no
                 // viewer open.
                 AESFile.DecryptFile(fileName, "FILE_ENCRYPTION_PASSWORD_PLACEHOLDER");
-                PDF.frmpdfViewer p1 = new PDF.frmpdfViewer();
+                PDF.frmpdfViewer viewer = new PDF.frmpdfViewer();
                 // ShowDialog blocks until the viewer closes, so this screen takes no clicks
                 // meanwhile and fileName stays unchanged.
-                p1.ShowDialog();
+                viewer.ShowDialog();
             }
         }
 

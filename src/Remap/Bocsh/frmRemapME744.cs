@@ -19,8 +19,8 @@ namespace DraroDex.Formss.Remap.Bocsh {
 
             AESFile.DecryptFile(fileName, "");
 
-            DraroDex.Formss.PDF.frmpdfViewer vv = new frmpdfViewer();
-            vv.ShowDialog();
+            DraroDex.Formss.PDF.frmpdfViewer viewer = new frmpdfViewer();
+            viewer.ShowDialog();
         }
 
         private void labelX1_Click(object sender, EventArgs e) {

@@ -34,8 +34,8 @@ namespace DraroDex.Formss.Remap.Bocsh
                 return;
             }
             AESFile.DecryptFile(fileName,"");
-            frmpdfViewer flash = new frmpdfViewer();
-            flash.ShowDialog();
+            frmpdfViewer viewer = new frmpdfViewer();
+            viewer.ShowDialog();
         }
 
         private void glassButton23_Click(object sender, EventArgs e)

@@ -20,8 +20,8 @@ namespace DraroDex.Formss.Remap.Bocsh
                 return;
             }
             AESFile.DecryptFile(fileName, "");
-            frmpdfViewer l = new frmpdfViewer();
-            l.ShowDialog();
+            frmpdfViewer viewer = new frmpdfViewer();
+            viewer.ShowDialog();
         }
 
         private void glassButton1_Click(object sender, EventArgs e)

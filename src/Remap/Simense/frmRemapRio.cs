@@ -22,8 +22,8 @@ namespace DraroDex.Formss.Remap.Simense
             }
 
             AESFile.DecryptFile(fileName, "");
-            frmpdfViewer v = new frmpdfViewer();
-            v.ShowDialog();
+            frmpdfViewer viewer = new frmpdfViewer();
+            viewer.ShowDialog();
         }
 
         private void glassButton1_Click(object sender, EventArgs e)

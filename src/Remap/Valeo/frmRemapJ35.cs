@@ -23,8 +23,8 @@ namespace DraroDex.Formss.Remap.Valeo
             {
 
                 AESFile.DecryptFile(fileName, "");
-                frmpdfViewer v = new frmpdfViewer();
-                v.ShowDialog();
+                frmpdfViewer viewer = new frmpdfViewer();
+                viewer.ShowDialog();
             }
         }
 
