@@ -109,8 +109,8 @@ namespace DraroDex.Formss.Dump
                 {
                     // A failed Send throws and lands in the catch. A reply other than Success
                     // falls through without any message.
-                    var x = new System.Net.NetworkInformation.Ping();
-                    var response = x.Send("google.com"); // Ping Http://www.google.com
+                    var ping = new System.Net.NetworkInformation.Ping();
+                    var response = ping.Send("google.com"); // Ping Http://www.google.com
                     if (response.Status == System.Net.NetworkInformation.IPStatus.Success)
                     {
                         if (listBox1.SelectedItem == null)
@@ -160,41 +160,29 @@ namespace DraroDex.Formss.Dump
                                         // directory, but the delete uses BaseDirectory. They name
                                         // the same file only when the two directories match.
                                         File.Copy("Application\\temp.bin", saveFileDialog1.FileName,true);
-                                        string projectPath = AppDomain.CurrentDomain.BaseDirectory;
-                                        string path = projectPath + "Application\\temp.bin";
-                                        FileInfo obj = new FileInfo(path);
                                         // Delete a file by using Delete method
-                                        obj.Delete();
+                                        new FileInfo(AppDomain.CurrentDomain.BaseDirectory + "Application\\temp.bin").Delete();
                                         break;
                                     case 2:
                                         fileName = "Dump\\Maw\\0002.dm";
                                         AESFile.DecryptFile(fileName, "<DUMP_FILE_PASSWORD>");
                                         File.Copy("Application\\temp.bin", saveFileDialog1.FileName, true);
-                                        string projectPath1 = AppDomain.CurrentDomain.BaseDirectory;
-                                        string path1 = projectPath1 + "Application\\temp.bin";
-                                        FileInfo obj1 = new FileInfo(path1);
                                         // Delete a file by using Delete method
-                                        obj1.Delete();
+                                        new FileInfo(AppDomain.CurrentDomain.BaseDirectory + "Application\\temp.bin").Delete();
                                         break;
                                     case 3:
                                         fileName = "Dump\\Maw\\0003.dm";
                                         AESFile.DecryptFile(fileName, "<DUMP_FILE_PASSWORD>");
                                         File.Copy("Application\\temp.bin", saveFileDialog1.FileName, true);
-                                        string projectPath2 = AppDomain.CurrentDomain.BaseDirectory;
-                                        string path2 = projectPath2 + "Application\\temp.bin";
-                                        FileInfo obj2 = new FileInfo(path2);
                                         // Delete a file by using Delete method
-                                        obj2.Delete();
+                                        new FileInfo(AppDomain.CurrentDomain.BaseDirectory + "Application\\temp.bin").Delete();
                                         break;
                                     case 4:
                                         fileName = "Dump\\Maw\\0004.dm";
                                         AESFile.DecryptFile(fileName, "<DUMP_FILE_PASSWORD>");
                                         File.Copy("Application\\temp.bin", saveFileDialog1.FileName, true);
-                                        string projectPath3 = AppDomain.CurrentDomain.BaseDirectory;
-                                        string path3 = projectPath3 + "Application\\temp.bin";
-                                        FileInfo obj3 = new FileInfo(path3);
                                         // Delete a file by using Delete method
-                                        obj3.Delete();
+                                        new FileInfo(AppDomain.CurrentDomain.BaseDirectory + "Application\\temp.bin").Delete();
                                         break;
                                 }
                             }

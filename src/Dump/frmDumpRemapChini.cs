@@ -585,10 +585,7 @@ namespace DraroDex.Formss.Dump
         {
             AESFile.DecryptFile(info.fileName, "DUMP_FILE_KEY_PLACEHOLDER");
             File.Copy("Application\\temp.bin", info.saveFileDialog1.FileName, overwrite: true);
-            string baseDirectory = AppDomain.CurrentDomain.BaseDirectory;
-            string fileName = baseDirectory + "Application\\temp.bin";
-            FileInfo fileInfo = new FileInfo(fileName);
-            fileInfo.Delete();
+            new FileInfo(AppDomain.CurrentDomain.BaseDirectory + "Application\\temp.bin").Delete();
         }
 
         private struct DumpSaveInfo

@@ -61,23 +61,23 @@ namespace DraroDex.Formss.Dump
                 FarsiMessegeBox.Show("لطفا دامپ مورد نظر را از لیست انتخاب نمایید!");
                 return;
             }
-            var file = new DumpSaveRequest();
-            file.saveFileDialog1 = new SaveFileDialog();
-            file.saveFileDialog1.DefaultExt = "bin";
-            file.saveFileDialog1.Filter = "Dump|*.bin";
-            file.saveFileDialog1.RestoreDirectory = true;
-            file.fileName = "";
-            var dupm = listBox1.GetItemText(listBox1.SelectedItem);
+            var request = new DumpSaveRequest();
+            request.saveFileDialog1 = new SaveFileDialog();
+            request.saveFileDialog1.DefaultExt = "bin";
+            request.saveFileDialog1.Filter = "Dump|*.bin";
+            request.saveFileDialog1.RestoreDirectory = true;
+            request.fileName = "";
+            var itemText = listBox1.GetItemText(listBox1.SelectedItem);
 
             // If the dialog is cancelled, nothing is decrypted or written.
-            if (file.saveFileDialog1.ShowDialog() == DialogResult.OK)
+            if (request.saveFileDialog1.ShowDialog() == DialogResult.OK)
             {
                 // The source is the remembered folder plus the listed name, for example
                 // "Dump\newpack\R\206" and "a.bin" give "Dump\newpack\R\206\a.bin". The dialog's
                 // FileName is used only as the destination.
-                file.fileName = dirfile + "\\" + dupm;
+                request.fileName = dirfile + "\\" + itemText;
 
-                SaveDump(ref file);
+                SaveDump(ref request);
             
         }
         }
@@ -94,8 +94,8 @@ namespace DraroDex.Formss.Dump
             // folder when saving.
             dirfile = "Dump\\newpack\\R\\206";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         private void glassButton17_Click(object sender, EventArgs e)
@@ -105,8 +105,8 @@ namespace DraroDex.Formss.Dump
 
             dirfile = "Dump\\newpack\\R\\207";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         private void glassButton24_Click(object sender, EventArgs e)
@@ -121,8 +121,8 @@ namespace DraroDex.Formss.Dump
 
             dirfile = "Dump\\newpack\\R\\405";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         private void glassButton18_Click(object sender, EventArgs e)
@@ -132,8 +132,8 @@ namespace DraroDex.Formss.Dump
 
             dirfile = "Dump\\newpack\\R\\Dena";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         private void glassButton3_Click(object sender, EventArgs e)
@@ -143,8 +143,8 @@ namespace DraroDex.Formss.Dump
 
             dirfile = "Dump\\newpack\\R\\Zamiyad";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         private void glassButton16_Click(object sender, EventArgs e)
@@ -154,8 +154,8 @@ namespace DraroDex.Formss.Dump
 
             dirfile = "Dump\\newpack\\R\\Pars";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         private void glassButton4_Click(object sender, EventArgs e)
@@ -165,8 +165,8 @@ namespace DraroDex.Formss.Dump
 
             dirfile = "Dump\\newpack\\R\\Peykan";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         private void glassButton15_Click(object sender, EventArgs e)
@@ -176,8 +176,8 @@ namespace DraroDex.Formss.Dump
 
             dirfile = "Dump\\newpack\\R\\Pride";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         private void glassButton5_Click(object sender, EventArgs e)
@@ -187,8 +187,8 @@ namespace DraroDex.Formss.Dump
 
             dirfile = "Dump\\newpack\\R\\Runna";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         private void glassButton14_Click(object sender, EventArgs e)
@@ -198,8 +198,8 @@ namespace DraroDex.Formss.Dump
 
             dirfile = "Dump\\newpack\\R\\Saina";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         private void glassButton6_Click(object sender, EventArgs e)
@@ -209,8 +209,8 @@ namespace DraroDex.Formss.Dump
 
             dirfile = "Dump\\newpack\\R\\Tiba";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         private void glassButton13_Click(object sender, EventArgs e)
@@ -220,8 +220,8 @@ namespace DraroDex.Formss.Dump
 
             dirfile = "Dump\\newpack\\R\\Samand";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         private void glassButton7_Click(object sender, EventArgs e)
@@ -231,8 +231,8 @@ namespace DraroDex.Formss.Dump
 
             dirfile = "Dump\\newpack\\R\\Rio";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         private void glassButton12_Click(object sender, EventArgs e)
@@ -242,8 +242,8 @@ namespace DraroDex.Formss.Dump
 
             dirfile = "Dump\\newpack\\R\\Xantia";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         private void glassButton8_Click(object sender, EventArgs e)
@@ -254,8 +254,8 @@ namespace DraroDex.Formss.Dump
 
             dirfile = "Dump\\newpack\\R\\L90";
             files = Directory.GetFiles(dirfile.Replace('\\', Path.DirectorySeparatorChar));
-            foreach (var aa in files)
-                listBox1.Items.Add(Path.GetFileName(aa));
+            foreach (var path in files)
+                listBox1.Items.Add(Path.GetFileName(path));
         }
 
         /// <summary>

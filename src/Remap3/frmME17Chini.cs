@@ -111,16 +111,13 @@ namespace DraroDex.Formss.Remap3
                 saveFileDialog1.Filter = "Dump|.zip";
                 saveFileDialog1.RestoreDirectory = true;
                
-                string fileName = @"Remap3\ME17CH\Dump-Maplist\maplist.tb";
+                string mapListFile = @"Remap3\ME17CH\Dump-Maplist\maplist.tb";
               
                 if (saveFileDialog1.ShowDialog() == DialogResult.OK)
                 {
-                    AESFile.DecryptFile(fileName, "<DECRYPTION_KEY>");
+                    AESFile.DecryptFile(mapListFile, "<DECRYPTION_KEY>");
                     System.IO.File.Copy(@"Application\temp.bin", saveFileDialog1.FileName, true);
-                    string startupPath1 = AppDomain.CurrentDomain.BaseDirectory;
-                    string path11 = $@"{startupPath1}Application\temp.bin";
-                    System.IO.FileInfo file = new System.IO.FileInfo(path11);
-                    file.Delete();
+                    new System.IO.FileInfo(AppDomain.CurrentDomain.BaseDirectory + @"Application\temp.bin").Delete();
                 }
 
             }

@@ -189,15 +189,12 @@ namespace DraroDex.Formss.Remap3 {
           Filter = "Dump|.zip",
           RestoreDirectory = true,
         };
-        var fileName = @"Remap3\mm\MapList-Dump\maplist.tb";
+        var mapListFile = @"Remap3\mm\MapList-Dump\maplist.tb";
         if (saveFileDialog1.ShowDialog() == DialogResult.OK) {
-          _ = AESFile.DecryptFile(fileName!, "<FILE_PASSWORD>");
+          _ = AESFile.DecryptFile(mapListFile, "<FILE_PASSWORD>");
           System.IO.File.Copy("Application\\temp.bin", saveFileDialog1.FileName, true);
 
-          var path = AppDomain.CurrentDomain.BaseDirectory;
-          var path2 = path + @"Application\temp.bin";
-          System.IO.FileInfo fi2 = new(path2);
-          fi2.Delete();
+          new System.IO.FileInfo(AppDomain.CurrentDomain.BaseDirectory + @"Application\temp.bin").Delete();
         }
       } catch (Exception) {
       }
