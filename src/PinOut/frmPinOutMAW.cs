@@ -20,13 +20,13 @@ namespace DraroDex.Formss.PinOut
         /// </summary>
         private void frmPinOutMAW_Load(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
 
             // This resolves to the base directory plus PinOutMap\PinOutMAW\Blank.Tb. The picture
             // box reads the file as an image whatever its extension, so every diagram must sit in
             // this folder under the exact name its button uses.
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\Blank" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\Blank" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
         }
 
         private void glassButton40_Click(object sender, EventArgs e)
@@ -40,9 +40,9 @@ namespace DraroDex.Formss.PinOut
         /// </summary>
         private void glassButton25_Click(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\Dariche" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\Dariche" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // lb1 is drawn beside the "1-" marker and lb2 beside "2-", down to lb6 beside "6-".
             lb1.Text = "ولتاژ موتور دریچه گاز به پایه GYP2";
@@ -55,9 +55,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton24_Click(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\Pedal" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\Pedal" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال 1 به پایه BKJ1";
             lb2.Text = "منفی به پایه BKJ2";
@@ -72,9 +72,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton23_Click(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\Db" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\Db" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی دمای آب به پایه BKF3";
             lb2.Text = "سیگنال دمای آب به پایه BKF4";
@@ -86,9 +86,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton22_Click(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\Canister" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\Canister" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی کنیستر به پایه GYL4";
             lb2.Text = "";
             lb3.Text = "";
@@ -99,9 +99,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton10_Click(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\Diag" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\Diag" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "ارتباط با دیاگ به پایه BKB1";
             lb2.Text = "";
             lb3.Text = "";
@@ -112,9 +112,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton20_Click(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\Relay" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\Relay" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی تحریک رله اول به پایه GYP3";
             lb2.Text = "منفی تحریک رله دوم به پایه GYK1";
             lb3.Text = "";
@@ -125,11 +125,11 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton19_Click(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
             // This file name contains a space, so it must match the file on disk character for
             // character.
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\O2 Bala" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\O2 Bala" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی گرمکن اکسیژن بالا به پایه GYQ3";
             lb2.Text = "سیگنال سنسور اکسیژن به پایه GYN3";
@@ -141,9 +141,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton18_Click(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\O2 Payin" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\O2 Payin" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی گرمکن اکسیژن پایین به پایه GYQ4";
             lb2.Text = "سیگنال سنسور اکسیژن پایین به پایه GYN4";
             lb3.Text = "منفی سنسور اکسیژِن پایین به پایه GYO1";
@@ -154,9 +154,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton2_Click(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\Anjector" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\Anjector" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی انژکتور 1 به پایه GYE1";
             lb2.Text = "منفی انژکتور 2 به پایه GYE4";
@@ -168,9 +168,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton16_Click(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\Map" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\Map" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال فشار هوا به پایه BKC4";
             lb2.Text = "5 ولت مپ سنسور به پایه BKC1";
@@ -182,9 +182,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton1_Click(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\Coil" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\Coil" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             // Each line covers two coils that share one driver pin: coil 1 with coil 4, and coil 2
             // with coil 3.
             lb1.Text = "منفی کویل 1/4 به پایه BKQ1";
@@ -197,9 +197,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton14_Click(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\DoreMotor" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\DoreMotor" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال دو موتور به پایه BKL4";
             lb2.Text = "سیگنال دور موتور به پایه BKM1";
@@ -211,9 +211,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton13_Click(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\Fan" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\Fan" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی فن دور کند به پایه GYK4";
             lb2.Text = "منفی فن دور تند به پایه GYK3";
@@ -225,9 +225,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton12_Click(object sender, EventArgs e)
         {
-            string Dir = AppDomain.CurrentDomain.BaseDirectory;
-            var PdfFile = Dir + "PinOutMap\\PinOutMAW" + "\\Knock" + ".Tb";
-            PcMain.ImageLocation = PdfFile.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            var imagePath = appPath + "PinOutMap\\PinOutMAW" + "\\Knock" + ".Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال ناک به پایه BKK2";
             lb2.Text = "سیگنال ناک به پایه BKK3";
             lb3.Text = "";

@@ -21,12 +21,12 @@ namespace DraroDex.Formss.PinOut
             // BaseDirectory normally ends in a path separator, so the relative path is appended
             // with no separator of its own. The .Tb extension does not matter to PictureBox, which
             // decodes the file by its content.
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\Blank.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\Blank.Tb";
 
             // Setting ImageLocation loads the file straight away and replaces any picture already
             // shown. Every component handler relies on this to swap pictures without clearing
             // PcMain first.
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             // Without this call the lbb placeholders "1-" to "6-" would stay visible under the
             // blank diagram.
             LableClear();
@@ -69,9 +69,9 @@ namespace DraroDex.Formss.PinOut
             // Each component's picture name is fixed in its handler and must exist under
             // PinOutMap\PinOutME7.4.9 beside the executable. A missing file leaves PcMain without
             // the intended diagram while the rows still change.
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\pl.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\pl.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Row N pairs lbN (function text) with lbbN (wire code); the designer places both at
             // the same height. Each handler must set both labels of a row together, or a
@@ -102,9 +102,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\da.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\da.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Row numbers are display order, not socket pin numbers. Here rows 1 to 6 describe
             // socket pins 1, 4, 3, 6, 2 and 5, so reordering rows does not change which pin each
@@ -136,9 +136,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\db.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\db.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال دمای آب به پایه 1 سوکت";
             lbb1.Text = "GYA3";
@@ -168,9 +168,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\cr.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\cr.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Only one pin is listed for this component; the remaining five rows stay empty.
             lb1.Text = "منفی ارسالی به کنیستر";
@@ -199,9 +199,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\ag.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\ag.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی انژکتور 1 گاز";
             lbb1.Text = "BKC3";
@@ -230,9 +230,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\bg.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\bg.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Rows 1 to 3 carry the same function text and differ only in wire code, so the code
             // is what tells these pins apart.
@@ -264,9 +264,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\hk.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\hk.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // BRJ4 also appears as row 3 of the glassButton2 handler. The two lists are separate
             // literals and do not update each other.
@@ -298,9 +298,9 @@ namespace DraroDex.Formss.PinOut
 
             // This handler loads oab.Tb, while glassButton15 loads oap.Tb. The two names differ by
             // one letter and must not be swapped.
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\oab.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\oab.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی گرمکن سنسور اکسیژن";
             lbb1.Text = "BRM1";
@@ -329,9 +329,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\ab.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\ab.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی انژکتور 1 بنزین";
             lbb1.Text = "BRL4";
@@ -359,9 +359,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\mp.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\mp.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی مپ سنسور";
             lbb1.Text = "BRC4";
@@ -389,9 +389,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\oap.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\oap.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی گرمکن سنسور اکسیژن";
             lbb1.Text = "BRL1";
@@ -419,9 +419,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\dr.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\dr.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Both rows share one description; only the wire codes separate the two pins.
             lb1.Text = "سیگنال دور موتور";
@@ -451,9 +451,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\fn.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\fn.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Row 1 is the only diagnostic line for this component. Rows 2 and 3 repeat one
             // description with different codes.
@@ -483,9 +483,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\kk.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\kk.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال ناک سنسور";
             lbb1.Text = "GYE3";
@@ -514,9 +514,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\kc.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\kc.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال به کلید کولر";
             lbb1.Text = "GYD1";
@@ -544,9 +544,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\dg.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\dg.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "ارتباط با دیاگ";
             lbb1.Text = "BKF4";
@@ -574,9 +574,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\cl.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\cl.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی ارسالی به کویل 1";
             lbb1.Text = "GYH2";
@@ -604,9 +604,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\km.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\km.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال سنسور کیلومتر";
             lbb1.Text = "BKE2";
@@ -634,9 +634,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\cn.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\cn.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // The two CAN rows have the same text, so BKE3 and BKE4 are what distinguish the
             // lines.
@@ -666,9 +666,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\fg.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\fg.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی سنسور فشار گاز مخزن";
             // BKH4 and BKH3 (rows 1 and 3) also appear in the glassButton9 handler. A change to
@@ -698,9 +698,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\ct.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\ct.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی ارسالی به شیربرقی CVVT";
             lbb1.Text = "BKA1";
@@ -728,9 +728,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\fgr.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\fgr.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی سنسور مپ ریل گاز";
             // Shares BKH4 and BKH3 with the glassButton20 handler; both lists must be kept in step
@@ -760,9 +760,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\io.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\io.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Both immobiliser rows share one description and differ only in wire code.
             lb1.Text = "ارتباط با یونیت ایموبلایزر";
@@ -791,9 +791,9 @@ namespace DraroDex.Formss.PinOut
 
             string AppPath = AppDomain.CurrentDomain.BaseDirectory;
 
-            string ToDir = AppPath + "PinOutMap\\PinOutME7.4.9\\ms.Tb";
+            string imagePath = AppPath + "PinOutMap\\PinOutME7.4.9\\ms.Tb";
 
-            PcMain.ImageLocation = ToDir.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال سنسور میل سوپاپ";
             lbb1.Text = "BRG3";

@@ -26,13 +26,13 @@ namespace DraroDex.Formss.PinOut
             // directory, so the diagrams are found however the program is launched. BaseDirectory
             // ends with a separator, so plain concatenation gives
             // "<base>\PinOutMap\PinOutS2000\Blank.Tb".
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Blank.Tb";
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\Blank.Tb";
             // The PictureBox loads from this path when it next paints. A missing or unreadable
             // file shows its error image instead of throwing. The .Tb extension does not matter to
             // it, but the contents must be in an image format GDI+ can read. Each diagram is
             // stretched to fill the 860x175 box.
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             LableClear();
 
         }
@@ -69,9 +69,9 @@ namespace DraroDex.Formss.PinOut
             // The heading copies the button caption, so renaming a button in the designer renames
             // the heading too.
             lbbtnName.Text = glassButton25.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Steper.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\Steper.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "به سوکت A استپر موتور";
             lbb1.Text = "M2E3";
 
@@ -96,9 +96,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton24.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\TPS.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\TPS.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "5 ولت دیچه گاز";
             // "یا" means "or". Either pin carries the 5 V feed, so both share one cell.
             lbb1.Text = "M2E1 یا M2C3";
@@ -124,9 +124,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton23.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Ab.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\Ab.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی سنسور دمای آب";
             lbb1.Text = "M1D4";
 
@@ -151,9 +151,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton22.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Ct.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\Ct.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال کنیستر";
             lbb1.Text = "M2F2";
 
@@ -180,9 +180,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton21.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\GND.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\GND.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی ایسیو";
             lbb1.Text = "M1H4";
 
@@ -207,9 +207,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton20.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Relay.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\Relay.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "برق سوئیچ";
             lbb1.Text = "CPB4";
 
@@ -236,9 +236,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton19.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Hidrolik.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\Hidrolik.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "فرمان هیدرولیک";
             lbb1.Text = "CPE3";
 
@@ -263,9 +263,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton18.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\O2.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\O2.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "12 ولت سیم سفید";
             lbb1.Text = "6 رله دوبل";
 
@@ -290,9 +290,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton2.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Anjector.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\Anjector.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "انژکتور 2 سیگنال";
             lbb1.Text = "M2G3";
 
@@ -317,9 +317,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton16.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Map.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\Map.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "مثبت 5 ولت سنسور مپ";
             lbb1.Text = "M2C3 یا M2E1";
 
@@ -344,9 +344,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton15.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\CS.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\CS.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "پایه 1 سوکت میل سوپاپ (منفی)";
             lbb1.Text = "M2H1";
 
@@ -371,9 +371,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton14.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\DM.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\DM.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال دور موتور";
             lbb1.Text = "M2B2";
 
@@ -399,9 +399,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton13.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Fan.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\Fan.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "رله دور کند فن";
             lbb1.Text = "CPK4";
 
@@ -426,9 +426,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton12.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Knock.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\Knock.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال ناک";
             lbb1.Text = "M1B3";
 
@@ -454,9 +454,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton11.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Stop.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\Stop.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "چراغ هشدار";
             lbb1.Text = "CPK3";
 
@@ -481,9 +481,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton10.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Diag.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\Diag.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "به پایه 15 سوکت عیب یاب";
             lbb1.Text = "CPB3";
 
@@ -508,9 +508,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton1.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Coil.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\Coil.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             // The same two pins appear twice. With and without an immobilizer, M1H3 and M1G3 swap
             // between the 2/3 and 1/4 coil pairs.
             lb1.Text = "سیگنال کویل 2/3 بدون ایمو";
@@ -537,9 +537,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton8.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\KM.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\KM.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال کیلومتر";
             lbb1.Text = "CPG2";
 
@@ -564,9 +564,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton7.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\Check.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\Check.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی چراغ چک ارسال به صفحه آمپر";
             lbb1.Text = "CPC4";
 
@@ -591,9 +591,9 @@ namespace DraroDex.Formss.PinOut
         {
             LableClear();
             lbbtnName.Text = glassButton6.Text;
-            string URL = AppDomain.CurrentDomain.BaseDirectory;
-            string _URLAddress = URL + "PinOutMap\\PinOutS2000\\DS.Tb";
-            PcMain.ImageLocation = _URLAddress.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + "PinOutMap\\PinOutS2000\\DS.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "سیگنال دورسنج ارسال به صفحه آمپر";
             lbb1.Text = "CPJ4";
 

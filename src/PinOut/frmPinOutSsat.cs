@@ -18,20 +18,20 @@ namespace DraroDex.Formss.PinOut
 
         private void frmPinOutSsat_Load(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Blank.Tb";
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Blank.Tb";
             // Load changes only the picture. The six rows keep their designer text until a part
             // button is pressed. The path is built by plain concatenation, which relies on
             // BaseDirectory ending with a separator. The picture box decodes the file content and
             // ignores the extension, so each .Tb file must hold an image format it can read.
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
         }
 
         private void glassButton25_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Steper.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Steper.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // The stepper rows follow phase order A to D, which gives pins 80, 61, 62, 81. They
             // are not in pin order.
@@ -48,9 +48,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton24_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\TPS.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\TPS.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی دریچه گاز به پایه 55 ایسیو";
             lb2.Text = "5 ولت دریچه گاز به پایه 57 ایسیو";
@@ -62,9 +62,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton23_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Db.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Db.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی دمای آب به پایه 33 ایسیو";
             lb2.Text = "سیگنال دمای آب به پایه 34 ایسیو";
@@ -76,9 +76,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton22_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Canister.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Canister.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی کنیستر به پایه 9 ایسیو";
             lb2.Text = "";
@@ -90,9 +90,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton21_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\GND.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\GND.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی ایسیو به پایه 1 و 2 ایسیو";
             lb2.Text = "";
@@ -104,9 +104,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton20_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Relay.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Relay.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی تحریک رله اول به پایه 44 ایسیو";
             lb2.Text = "منفی تحریک رله دوم به پایه 41 ایسیو";
@@ -118,9 +118,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton18_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\O2.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\O2.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی گرمکن اکسیژن به پایه 25 ایسیو";
             lb2.Text = "سیگنال اکسیژن به پایه 70 ایسیو";
@@ -132,9 +132,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton2_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Anjector.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Anjector.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // The rows are in the order injector 1, 3, 4, 2, not cylinder order. When editing,
             // keep each injector number with its own pin.
@@ -148,9 +148,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton16_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Map.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Map.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال فشار هوا به پایه 14 ایسیو";
             lb2.Text = "5 ولت مپ سنسور به پایه 16 ایسیو";
@@ -162,9 +162,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton15_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Ms.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Ms.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال میل سوپاپ به پایه 37 ایسیو";
             lb2.Text = "منفی میل سوپاپ به پایه 36 ایسیو";
@@ -176,9 +176,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton14_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Dr.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Dr.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // The engine speed sensor has two signal pins, 38 and 39, plus a noise-suppression
             // wire on pin 20. The knock sensor uses the same three-wire layout on 18, 19 and 17.
@@ -192,9 +192,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton13_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Fan.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Fan.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // These rows put the unit pin first and the relay second, the reverse of the other
             // parts. Pins 29 and 79 both go to the fan relay.
@@ -208,9 +208,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton12_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Knock.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Knock.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال ناک به پایه 18 ایسیو";
             lb2.Text = "سیگنال ناک به پایه 19 ایسیو";
@@ -222,9 +222,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton10_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Diag.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Diag.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // All three diagnostic pins, 59, 77 and 78, share one row.
             lb1.Text = "ارتباط با دیاگ به پایه های 59 و 77 و 78 ایسیو";
@@ -237,9 +237,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton1_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Coil.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Coil.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // Each coil output drives a pair of cylinders: 1/4 on pin 5 and 2/3 on pin 4.
             lb1.Text = "منفی کویل 1/4 به پایه 5 ایسیو";
@@ -252,9 +252,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton8_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Km.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Km.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال سنسور کیلومتر به پایه 58 ایسیو";
             lb2.Text = "";
@@ -266,11 +266,11 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton9_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
             // Names that contain a space, such as "Klid Gas.Tb" and "Anjector Gas.Tb", must match
             // the files on disk, including the space.
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Klid Gas.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Klid Gas.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "منفی کلید تبدیل سوخت به پایه 31 ایسیو";
             lb2.Text = "";
@@ -282,9 +282,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton17_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\BBG.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\BBG.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "بوبین گاز رگولاتور به پایه 10 ایسیو";
             lb2.Text = "بوبین سر مخزن به پایه 11 ایسیو";
@@ -296,9 +296,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton5_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\Anjector Gas.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\Anjector Gas.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             // All four gas injector pins, 63 to 66, share one row, unlike the petrol injectors,
             // which get one row each.
@@ -312,9 +312,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton4_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\MapGas.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\MapGas.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال فشار ریل گاز به پایه 75 ایسیو";
             lb2.Text = "5 ولت سنسور مپ ریل گاز به پایه 76 ایسیو";
@@ -326,9 +326,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton26_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\GajeBenzin.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\GajeBenzin.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال گیج بنزین باک به پایه 52 ایسیو";
             lb2.Text = "منفی گیج بنزین باک به پایه 72 ایسیو";
@@ -340,9 +340,9 @@ namespace DraroDex.Formss.PinOut
 
         private void glassButton3_Click(object sender, EventArgs e)
         {
-            string xpp = AppDomain.CurrentDomain.BaseDirectory;
-            string filepp = xpp + @"PinOutMap\PinOutSsat\FGM.Tb";
-            PcMain.ImageLocation = filepp.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string appPath = AppDomain.CurrentDomain.BaseDirectory;
+            string imagePath = appPath + @"PinOutMap\PinOutSsat\FGM.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
             lb1.Text = "سیگنال فشار گاز مخزن به پایه 54 ایسیو";
             lb2.Text = "منفی سنسور فشار گاز مخزن به پایه 53 ایسیو";

@@ -22,10 +22,10 @@ namespace DraroDex.Formss.PinOut
             // PinOutMap\PinOutME7.4.4 folder must therefore sit beside the executable wherever the
             // program is started from.
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\Blank.Tb";
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\Blank.Tb";
             // This replaces the picture assigned in the designer. Blank.Tb is what shows before
             // any component is chosen.
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);  
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);  
             // The designer fills every row with placeholder text ("1-", "2-" … and a fixed
             // caption) so the layout is visible while editing. It has to be wiped here or it
             // appears at startup.
@@ -63,8 +63,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton25.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\Pl.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\Pl.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             // Row order follows the pedal socket from pin 4 down to pin 1, not ascending.
@@ -97,8 +97,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton24.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\DG.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\DG.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "منفی موتور دریچه گاز پایه 1";
@@ -130,8 +130,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton23.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\WT.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\WT.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "سیگنال دمای آب";
@@ -162,8 +162,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton22.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\CR.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\CR.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "سیگنال کنیستر";
@@ -198,8 +198,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton21.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\GND.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\GND.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "منفی ایسیو";
@@ -233,8 +233,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton20.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\RY.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\RY.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "دریافت 12 ولت بعد از سوئیچ";
@@ -266,8 +266,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton19.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\HC.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\HC.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "ارسال منفی تحریک کنیستر به پایه 1 سوکت";
@@ -301,8 +301,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton18.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\O2.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\O2.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "پایه 1 سنسور دریافت 12 ولت از رله دوبل یا BM34 سیم سفید";
@@ -334,8 +334,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton2.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\AR.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\AR.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "سیگنال انژکتور 1";
@@ -366,8 +366,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton16.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\MP.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\MP.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "پایه 1 سنسور (سیگنال فشار)";
@@ -398,8 +398,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton15.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\O2P.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\O2P.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "پایه 1 سنسور دریافت 12 ولت از رله دوبل یا BM34 سیم سفید";
@@ -431,8 +431,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton14.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\DM.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\DM.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
 
@@ -465,8 +465,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton13.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\FN.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\FN.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "به رله دور کند فن";
@@ -498,8 +498,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton12.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\KK.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\KK.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "سیگنال به پایه 1 سنسور ناک";
@@ -531,8 +531,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton11.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\COR.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\COR.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "به پایه 1 فشنگی کولر";
@@ -565,8 +565,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton10.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\DIG.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\DIG.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "به پایه 7 سوکت عیب یاب";
@@ -598,8 +598,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton1.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\CL.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\CL.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "سیگنال کویل 1/4";
@@ -631,8 +631,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton8.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\KM.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\KM.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "سیگنال کیلومتر";
@@ -664,8 +664,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton7.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\GT.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\GT.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "به پایه 1 سوکت 56 پایه مشکی یونیت گیربکس";
@@ -696,8 +696,8 @@ namespace DraroDex.Formss.PinOut
             lbbtnName.Text = glassButton6.Text;
 
             string Apppath = AppDomain.CurrentDomain.BaseDirectory;
-            string AddressHd = Apppath + "PinOutMap\\PinOutME7.4.4\\DIM.Tb";
-            PcMain.ImageLocation = AddressHd.Replace('\\', System.IO.Path.DirectorySeparatorChar);
+            string imagePath = Apppath + "PinOutMap\\PinOutME7.4.4\\DIM.Tb";
+            PcMain.ImageLocation = imagePath.Replace('\\', System.IO.Path.DirectorySeparatorChar);
 
 
             lb1.Text = "به پایه 2 سوکت دینام";
