@@ -29,7 +29,7 @@ namespace DraroDex.Tests
             Application.ThreadException += (s, e) => thrown.Add(e.Exception);
         }
 
-        /// <summary>An exception that an event handler threw is rethrown here, after the action.</summary>
+        /// <summary>Exceptions that event handlers threw are thrown here after the action, in one AggregateException.</summary>
         public static List<Opened> Run(Action action, Func<Form, object> inspect = null)
         {
             var opened = new List<Opened>();
