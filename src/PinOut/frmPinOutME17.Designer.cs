@@ -143,7 +143,7 @@ namespace DraroDex.Formss.PinOut
             string Path2 = Path + "PinOutMap\\PinOutME17\\FAN.Tb";
             PcMain.ImageLocation = Path2.Replace('\\', System.IO.Path.DirectorySeparatorChar);
             lb1.Text = "منفی فن دور کند به پایه A41 ایسیو";
-            lb2.Text = "منفی فن دور تند به پایه B43 ایسیو";
+            lb2.Text = "منفی فن دور تند به پایه B34 ایسیو";
             lb3.Text = "دیاگ فن به پایه A22 ایسیو";
             lb4.Text = "";
             lb5.Text = "";
