@@ -6,8 +6,10 @@ using System.Windows.Forms;
 using DraroDex.Formss.PDF;
 using DraroDex.GlobalClass;
 using DraroDex.Formss.PinOut2;
+using DraroDex.Formss.PinOut;
 using DraroDex.Formss.PinOut2.ABS;
 using DraroDex.Formss.PinOut2.MOTOR._206;
+using DraroDex.Formss.PinOut2.MulttiPlax._206FullMuxFaranse;
 using Xunit;
 
 namespace DraroDex.Tests
@@ -90,6 +92,35 @@ namespace DraroDex.Tests
             form.Close();
             Assert.Contains("پایه 19 متصل به پایه 1 سنسور چرخ عقب چپ", (string)shown[0].Detail);
             Assert.Contains("پایه 1 متصل به پایه 19 کامپیوتر ABS", (string)shown[1].Detail);
+
+            foreach (var network in new Form[] { new frmLampSaghfiNaghsheKhanSandoghAghab(), new frmshabakeBsiBm34Com2000() })
+            {
+                network.Show();
+                shown = Dialogs.Run(() => { Dialogs.Click(network, "glassButton3"); Dialogs.Click(network, "glassButton11"); },
+                    f => Dialogs.Find(f, "txtMatn").Text);
+                network.Close();
+                Assert.Contains("پایه 4 سوکت طوسی (16 پایه) متصل به پایه 6 سوکت طوسی (6 پایه)", (string)shown[0].Detail);
+                Assert.Contains("پایه 6 سوکت طوسی (6 پایه) متصل به پایه 4 سوکت طوسی (16 پایه)", (string)shown[1].Detail);
+            }
+
+            var ecu = new frmPinOutME17();
+            ecu.Show();
+            // Mono's picture box throws if a second picture is asked for while the first still loads.
+            var picture = (PictureBox)Dialogs.Find(ecu, "PcMain");
+            for (int i = 0; i < 100 && (picture.Image == null || picture.Image == picture.InitialImage); i++)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(20);
+            }
+            Dialogs.Click(ecu, "glassButton13");
+            string fastFan = Dialogs.Find(ecu, "lb2").Text;
+            ecu.Close();
+            var connectors = new frm206BoschMe17();
+            connectors.Show();
+            shown = Dialogs.Run(() => Dialogs.Click(connectors, "glassButton11"), f => Dialogs.Find(f, "txtMatn").Text);
+            connectors.Close();
+            Assert.Contains("فن دور تند به پایه B34", fastFan);
+            Assert.Contains("پایه B34 مربوط به دور تند فن", (string)shown[0].Detail);
         }
 
         [Fact]
