@@ -76,7 +76,7 @@ namespace DraroDex.Formss.Remap.Bocsh
 
         private void glassButton12_Click(object sender, EventArgs e)
         {
-            this.fileName = @"Remap\Bosch\MP5.2\jh1.tb";
+            this.fileName = @"Remap\Bosch\MP5.2\jh2.tb";
             this.openFile();
         }
 
