@@ -156,33 +156,30 @@ namespace DraroDex.Formss.Dump
                                         // The next line copies Application\temp.bin, so this
                                         // decrypt step has to have left its output there first.
                                         AESFile.DecryptFile(fileName, "<DUMP_FILE_PASSWORD>");
-                                        // The copy resolves its path against the current
-                                        // directory, but the delete uses BaseDirectory. They name
-                                        // the same file only when the two directories match.
                                         File.Copy("Application\\temp.bin", saveFileDialog1.FileName,true);
                                         // Delete a file by using Delete method
-                                        new FileInfo(AppDomain.CurrentDomain.BaseDirectory + "Application\\temp.bin").Delete();
+                                        new FileInfo("Application\\temp.bin").Delete();
                                         break;
                                     case 2:
                                         fileName = "Dump\\Maw\\0002.dm";
                                         AESFile.DecryptFile(fileName, "<DUMP_FILE_PASSWORD>");
                                         File.Copy("Application\\temp.bin", saveFileDialog1.FileName, true);
                                         // Delete a file by using Delete method
-                                        new FileInfo(AppDomain.CurrentDomain.BaseDirectory + "Application\\temp.bin").Delete();
+                                        new FileInfo("Application\\temp.bin").Delete();
                                         break;
                                     case 3:
                                         fileName = "Dump\\Maw\\0003.dm";
                                         AESFile.DecryptFile(fileName, "<DUMP_FILE_PASSWORD>");
                                         File.Copy("Application\\temp.bin", saveFileDialog1.FileName, true);
                                         // Delete a file by using Delete method
-                                        new FileInfo(AppDomain.CurrentDomain.BaseDirectory + "Application\\temp.bin").Delete();
+                                        new FileInfo("Application\\temp.bin").Delete();
                                         break;
                                     case 4:
                                         fileName = "Dump\\Maw\\0004.dm";
                                         AESFile.DecryptFile(fileName, "<DUMP_FILE_PASSWORD>");
                                         File.Copy("Application\\temp.bin", saveFileDialog1.FileName, true);
                                         // Delete a file by using Delete method
-                                        new FileInfo(AppDomain.CurrentDomain.BaseDirectory + "Application\\temp.bin").Delete();
+                                        new FileInfo("Application\\temp.bin").Delete();
                                         break;
                                 }
                             }

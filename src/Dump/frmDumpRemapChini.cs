@@ -585,7 +585,7 @@ namespace DraroDex.Formss.Dump
         {
             AESFile.DecryptFile(info.fileName, "DUMP_FILE_KEY_PLACEHOLDER");
             File.Copy("Application\\temp.bin", info.saveFileDialog1.FileName, overwrite: true);
-            new FileInfo(AppDomain.CurrentDomain.BaseDirectory + "Application\\temp.bin").Delete();
+            new FileInfo("Application\\temp.bin").Delete();
         }
 
         private struct DumpSaveInfo

@@ -269,10 +269,8 @@ namespace DraroDex.Formss.Dump
             // This copy must follow the decrypt step because it reads the temporary file. Passing
             // true overwrites an existing file at the destination.
             File.Copy("Application\\temp.bin", request.saveFileDialog1.FileName, true);
-            string baseDirectory = AppDomain.CurrentDomain.BaseDirectory;
-            // This path is built from the application base directory, while the copy above uses a
-            // path relative to the working directory.
-            string tempPath = baseDirectory + "Application\\temp.bin";
+            // This path is relative to the working directory, as the copy above is.
+            string tempPath = "Application\\temp.bin";
             var tempFile = new FileInfo(tempPath);
             // FileInfo.Delete does not throw when the file is already absent.
             tempFile.Delete();

@@ -117,7 +117,7 @@ namespace DraroDex.Formss.Remap3
                 {
                     AESFile.DecryptFile(mapListFile, "<DECRYPTION_KEY>");
                     System.IO.File.Copy(@"Application\temp.bin", saveFileDialog1.FileName, true);
-                    new System.IO.FileInfo(AppDomain.CurrentDomain.BaseDirectory + @"Application\temp.bin").Delete();
+                    new System.IO.FileInfo(@"Application\temp.bin").Delete();
                 }
 
             }

@@ -194,7 +194,7 @@ namespace DraroDex.Formss.Remap3 {
           _ = AESFile.DecryptFile(mapListFile, "<FILE_PASSWORD>");
           System.IO.File.Copy("Application\\temp.bin", saveFileDialog1.FileName, true);
 
-          new System.IO.FileInfo(AppDomain.CurrentDomain.BaseDirectory + @"Application\temp.bin").Delete();
+          new System.IO.FileInfo(@"Application\temp.bin").Delete();
         }
       } catch (Exception) {
       }

@@ -50,7 +50,7 @@ namespace DraroDex.Tests
         }
 
         [Fact]
-        public void NewpackMake_ListsItsFiles_AndThePurchaseGateRefusesTheSave()
+        public void NewpackMake_ListsItsFiles_AndThePurchaseGateRefusesTheSave_AndASaveDeletesTheDecryptedCopy()
         {
             using (var folder = new TestFolder())
             {
@@ -64,8 +64,23 @@ namespace DraroDex.Tests
                 Assert.Equal(new[] { "ario-1.bin", "ario-2.bin" }, list.Items.Cast<string>().OrderBy(n => n));
                 list.SelectedIndex = 0;
                 var shown = Dialogs.Run(() => Dialogs.Click(form, "glassButton1"));
-                form.Close();
                 Assert.Contains("خریداری", shown.Single().Message);
+
+                // The decrypted dump stands where the save copies it from: under Mono, the file
+                // named Application\temp.bin in the working folder, which is not the base directory.
+                string decrypted = Path.Combine(folder.Root, @"Application\temp.bin");
+                File.WriteAllText(decrypted, "dump");
+                string saved = Path.Combine(folder.Root, "saved.bin");
+                KeyInterneti.dataTinyKey = "FMLBYA";
+                Dialogs.Run(() => Dialogs.Click(form, "glassButton1"), f =>
+                {
+                    f.Controls.OfType<ComboBox>().ElementAt(1).Text = saved;
+                    f.Controls.OfType<Button>().Single(b => b.Text == "Save").PerformClick();
+                    return null;
+                });
+                form.Close();
+                Assert.Equal("dump", File.ReadAllText(saved));
+                Assert.False(File.Exists(decrypted));
             }
         }
 
